@@ -1,0 +1,29 @@
+namespace PlayTubeClient
+{
+    using System;
+    using System.Net.Http;
+    using System.Net.Http.Headers;
+
+    public class RestHttp
+    {
+        public static HttpClient MainClient { get; set; }
+        /// <summary>
+        /// Replaces MainClient on every call. A failure is only written to the console, so
+        /// MainClient may be left null or without its headers.
+        /// </summary>
+        public static void InitializeClient()
+        {
+            try
+            {
+                MainClient = new HttpClient();
+                MainClient.DefaultRequestHeaders.Accept.Clear();
+                MainClient.DefaultRequestHeaders.Accept.Add(new MediaTypeWithQualityHeaderValue(bd.kc(31995)));
+                MainClient.DefaultRequestHeaders.Connection.Add(bd.kc(31946));
+            }
+            catch (Exception e)
+            {
+                Console.WriteLine(e);
+            }
+        }
+    }
+}
