@@ -1,6 +1,7 @@
 namespace PlayTubeClient
 {
     using System;
+    using System.IO;
     using System.Net.Http;
     using System.Net.Http.Headers;
 
@@ -24,6 +25,17 @@ namespace PlayTubeClient
             {
                 Console.WriteLine(e);
             }
+        }
+
+        /// <summary>
+        /// The file at path as a form part called name, typed from its extension.
+        /// </summary>
+        public static HttpContent ImageStream(string path, string name)
+        {
+            var content = new StreamContent(File.OpenRead(path));
+            content.Headers.ContentType = new MediaTypeHeaderValue(MimeTypes.Core.MimeTypeMap.GetMimeType(Path.GetExtension(path).TrimStart('.'), "image/jpeg"));
+            content.Headers.ContentDisposition = new ContentDispositionHeaderValue("form-data") { Name = name, FileName = Path.GetFileName(path) };
+            return content;
         }
     }
 }

@@ -7,6 +7,7 @@ namespace PlayTubeClient.Classes
     /// </summary>
     public class DislikeCommentObject
     {
+        [JsonProperty("api_status")]
         public string ApiStatus { get; set; }
 
         [JsonProperty("api_version")]

@@ -5,7 +5,6 @@ using System.Threading.Tasks;
 using Newtonsoft.Json;
 using PlayTubeClient.Classes;
 using PlayTubeClient.Classes.Global;
-using PlayTubeClient.Functions;
 
 namespace PlayTubeClient.RestCalls
 {
@@ -15,7 +14,7 @@ namespace PlayTubeClient.RestCalls
         /// Playlist calls. Each returns a tuple: 200 with the parsed result, 400 with an
         /// ErrorObject, or 404 with an exception message as a string.
         /// </summary>
-        public class Playlist
+        public partial class Playlist
         {
             /// <summary>
             /// Gets all playlist created by you or from a specific user. Required parameter: access_token 

@@ -13,13 +13,13 @@ namespace PlayTubeClient.RestCalls
     /// the server's error, 404 with the exception message when anything throws, including HTTP
     /// failures and failed pre-checks.
     /// </summary>
-    public class RequestsAsync
+    public partial class RequestsAsync
     {
         //############# DON'T MODIFY HERE #############
 
         #region Comments
 
-        public class Comments
+        public partial class Comments
         {
             //========================= Add_Comment_Http =========================
 

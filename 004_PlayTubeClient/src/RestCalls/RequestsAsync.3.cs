@@ -10,9 +10,9 @@ using System.Threading.Tasks;
 
 namespace PlayTubeClient.RestCalls
 {
-    public class RequestsAsync
+    public partial class RequestsAsync
     {
-        public class Global
+        public partial class Global
         {
             /// <summary>
             /// Returns a (code, payload) pair: 200 with the parsed MessageObject, 400 with the
@@ -82,7 +82,7 @@ namespace PlayTubeClient.RestCalls
                 }
             }
         }
-        public class Messages
+        public partial class Messages
         {
             /// <summary>
             /// Returns 200 with a GetChatsObject, 400 with an ErrorObject, or 404 with an "Error: "

@@ -6,7 +6,7 @@ using System.Collections.Generic;
 using System.Net.Http;
 using System.Net.Http.Headers;
 using System.Threading.Tasks;
-using static PlayTubeClient.Methods;
+using static PlayTubeClient.Requests.Method;
 namespace PlayTubeClient.RestCalls
 {
     public partial class RequestsAsync
@@ -226,7 +226,7 @@ namespace PlayTubeClient.RestCalls
                     var response = await RestHttp.MainClient.PostAsync(Urls.ApiGetMyPlaylists, content).ConfigureAwait(false);
                     response.EnsureSuccessStatusCode();
                     var resultJson = await response.Content.ReadAsStringAsync().ConfigureAwait(false);
-                    var result = JsonConvert.DeserializeObject<ChannelPlaylistsObject>(resultJson);
+                    var result = JsonConvert.DeserializeObject<GetPlaylistsObject>(resultJson);
                     if (result.ApiStatus == "200")
                     {
                         // Same flag check as on create: a successful reply is discarded and 404
@@ -248,7 +248,7 @@ namespace PlayTubeClient.RestCalls
             }
 
             /// <summary>
-            /// Adds one video to the playlist identified by list_uid through the shared manage
+            /// Adds one video to the playlist identified by list_uid through the add-to-list
             /// endpoint; the "add" fetch value selects the action.
             /// </summary>
             public static async Task<(int, object)> Add_To_List_Http(string video_id, string list_uid)
@@ -268,7 +268,7 @@ namespace PlayTubeClient.RestCalls
                         new KeyValuePair<string, string>("server_key", Client.ServerKey),
                     });
 
-                    var response = await RestHttp.MainClient.PostAsync(Urls.ApiManagePlaylist, content).ConfigureAwait(false);
+                    var response = await RestHttp.MainClient.PostAsync(Urls.ApiAddToList, content).ConfigureAwait(false);
                     response.EnsureSuccessStatusCode();
                     var resultJson = await response.Content.ReadAsStringAsync().ConfigureAwait(false);
                     var result = JsonConvert.DeserializeObject<AddToGetPlaylist>(resultJson);
@@ -293,8 +293,8 @@ namespace PlayTubeClient.RestCalls
             }
 
             /// <summary>
-            /// Edits a playlist through the same manage endpoint as add and delete. The new name
-            /// goes under "input", and list_uid picks which playlist changes.
+            /// Edits a playlist through the edit-playlist endpoint. The new name goes under
+            /// "input", and list_uid picks which playlist changes.
             /// </summary>
             public static async Task<(int, object)> EditPlaylist_Http(string listId, string name, string description, string privacy)
             {
@@ -315,9 +315,7 @@ namespace PlayTubeClient.RestCalls
                          new KeyValuePair<string, string>("list_uid", listId),
                     });
 
-                    // Add, edit and delete share ApiManagePlaylist, so the fetch value is the only
-                    // thing that tells them apart. Changing it changes the action.
-                    var response = await RestHttp.MainClient.PostAsync(Urls.ApiManagePlaylist, content).ConfigureAwait(false);
+                    var response = await RestHttp.MainClient.PostAsync(Urls.ApiEditPlaylist, content).ConfigureAwait(false);
                     response.EnsureSuccessStatusCode();
                     var resultJson = await response.Content.ReadAsStringAsync().ConfigureAwait(false);
                     var result = JsonConvert.DeserializeObject<EditPlaylistObject>(resultJson);
@@ -356,7 +354,7 @@ namespace PlayTubeClient.RestCalls
                         new KeyValuePair<string, string>("list_uid", listId),
                     });
 
-                    var response = await RestHttp.MainClient.PostAsync(Urls.ApiManagePlaylist, content).ConfigureAwait(false);
+                    var response = await RestHttp.MainClient.PostAsync(Urls.ApiDeletePlaylist, content).ConfigureAwait(false);
                     response.EnsureSuccessStatusCode();
                     var resultJson = await response.Content.ReadAsStringAsync().ConfigureAwait(false);
                     var result = JsonConvert.DeserializeObject<DeletePlaylistObject>(resultJson);
@@ -397,12 +395,12 @@ namespace PlayTubeClient.RestCalls
                         new KeyValuePair<string, string>("limit", limit),
                     });
 
-                    var response = await RestHttp.MainClient.PostAsync(Urls.ApiGetVideoInPlaylist, content).ConfigureAwait(false);
+                    var response = await RestHttp.MainClient.PostAsync(Urls.ApiGetPlaylistVideos, content).ConfigureAwait(false);
                     response.EnsureSuccessStatusCode();
                     var resultJson = await response.Content.ReadAsStringAsync().ConfigureAwait(false);
                     // The reply is parsed as VideoInPlaylist. An empty playlist still comes back
                     // as 200 if the server says so.
-                    var result = JsonConvert.DeserializeObject<VideoInPlaylist>(resultJson);
+                    var result = JsonConvert.DeserializeObject<GetVideoPlaylistObject>(resultJson);
                     if (result.ApiStatus == "200")
                     {
 

@@ -5,7 +5,6 @@ using System.Threading.Tasks;
 using Newtonsoft.Json;
 using PlayTubeClient.Classes;
 using PlayTubeClient.Classes.Global;
-using PlayTubeClient.Functions;
 
 namespace PlayTubeClient.RestCalls
 {
@@ -15,7 +14,7 @@ namespace PlayTubeClient.RestCalls
         /// Video queries. They use the same result tuple as Playlist: 200 with the result, 400 with
         /// an ErrorObject, or 404 with an exception message.
         /// </summary>
-        public class Video
+        public partial class Video
         {
             /// <summary>
             ///  Gets featured, top and latest videos.
@@ -145,8 +144,7 @@ namespace PlayTubeClient.RestCalls
                         Urls.ApiGetTrendingVideos + "?offset=" + offset + "&limit=" + limit, data);
 
                     var resultContent = await response.Content.ReadAsStringAsync();
-                    // Trending, subscription and search calls all parse into VideosResultObject.
-                    var apiRequest = JsonConvert.DeserializeObject<VideosResultObject>(resultContent);
+                    var apiRequest = JsonConvert.DeserializeObject<GetTrendingVideosObject>(resultContent);
                     if (apiRequest.ApiStatus == "200")
                     {
                         // When this flag is false, a "200" reply is reported as 404.
@@ -190,13 +188,13 @@ namespace PlayTubeClient.RestCalls
                     // A null channel sends an empty "channel=" value. The summary says the server
                     // then returns subscription videos rather than one channel's videos.
                     var response = await RestHttp.MainClient.PostAsync(
-                        Urls.ApiGetSubscriptionsVideos + "?channel=" + channel + "&offset=" + offset + "&limit=" + limit, data);
+                        Urls.ApiGetSubscriptions + "?channel=" + channel + "&offset=" + offset + "&limit=" + limit, data);
 
 
                     var resultContent = await response.Content.ReadAsStringAsync();
                     // HTTP status is not checked, so only the API status field decides between 200
                     // and 400.
-                    var apiRequest = JsonConvert.DeserializeObject<VideosResultObject>(resultContent);
+                    var apiRequest = JsonConvert.DeserializeObject<GetSubscriptionsVideoObject>(resultContent);
                     if (apiRequest.ApiStatus == "200")
                     {
                         // An API success still goes to 404 when this check fails.
@@ -244,7 +242,7 @@ namespace PlayTubeClient.RestCalls
 
 
                     var resultContent = await response.Content.ReadAsStringAsync();
-                    var apiRequest = JsonConvert.DeserializeObject<VideosResultObject>(resultContent);
+                    var apiRequest = JsonConvert.DeserializeObject<GetSearchVideosObject>(resultContent);
                     // Unlike the other video calls, search has no IsCorrect check before it
                     // returns 200.
                     if (apiRequest.ApiStatus == "200")

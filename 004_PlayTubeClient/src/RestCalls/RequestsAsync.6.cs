@@ -272,7 +272,7 @@ namespace PlayTubeClient.RestCalls
                             KeyValue(1010, Client.ServerKey)
                         }
                     );
-                    var response = await RestHttp.MainClient.PostAsync(Urls.ApiDeleteVideo, request);
+                    var response = await RestHttp.MainClient.PostAsync(Urls.ApiEditVideo, request);
                     var responseString = await response.Content.ReadAsStringAsync();
 
                     // A null or non-object reply makes the indexer below throw, and the call then

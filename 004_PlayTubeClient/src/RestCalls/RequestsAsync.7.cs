@@ -5,7 +5,7 @@ using System.Collections.Generic;
 using Newtonsoft.Json;
 using PlayTubeClient.Classes;
 using PlayTubeClient.Classes.Global;
-using Tools;
+using static PlayTubeClient.Tools;
 
 namespace PlayTubeClient.RestCalls
 {

@@ -184,7 +184,7 @@ namespace PlayTubeClient.RestCalls
 
                     // Success only means the request was accepted, and the reset itself happens by
                     // email.
-                    var response = await RestHttp.MainClient.PostAsync(Urls.ApiForgetPassword, formContent); // throws
+                    var response = await RestHttp.MainClient.PostAsync(Urls.ApiResetPassword, formContent); // throws
                     var res = await response.Content.ReadAsStringAsync();
                     var fetchData = JsonConvert.DeserializeObject<SuccessObject>(res);
                     if (fetchData.ApiStatus == Method.Success)
@@ -255,9 +255,9 @@ namespace PlayTubeClient.RestCalls
                         new KeyValuePair<string, string>("server_key", Client.ServerKey),
                     });
 
-                    var response = await RestHttp.MainClient.PostAsync(Urls.ApiGetChannelInfoData, formContent); // throws
+                    var response = await RestHttp.MainClient.PostAsync(Urls.ApiGetChannelInfo, formContent); // throws
                     var res = await response.Content.ReadAsStringAsync();
-                    var fetchData = JsonConvert.DeserializeObject<Classes.GetUserData>(res);
+                    var fetchData = JsonConvert.DeserializeObject<Classes.GetChannelInfoObject>(res);
 
                     if (fetchData.ApiStatus == Method.Success)
                     {
@@ -292,9 +292,9 @@ namespace PlayTubeClient.RestCalls
                         new KeyValuePair<string, string>("server_key",Client.ServerKey)
                     });
 
-                    var response = await RestHttp.MainClient.PostAsync(Urls.ApiGetCategories, formContent); // throws
+                    var response = await RestHttp.MainClient.PostAsync(Urls.ApiGetSettings, formContent); // throws
                     var res = await response.Content.ReadAsStringAsync();
-                    var fetchData = JsonConvert.DeserializeObject<Classes.GetCategories>(res);
+                    var fetchData = JsonConvert.DeserializeObject<Classes.GetCategoriesObject>(res);
 
                     if (fetchData.ApiStatus == Method.Success)
                     {
@@ -326,7 +326,7 @@ namespace PlayTubeClient.RestCalls
                         new KeyValuePair<string, string>("current_password",current_password),
                     });
 
-                    var response = await RestHttp.MainClient.PostAsync(Urls.ApiDeleteAccount, formContent); // throws
+                    var response = await RestHttp.MainClient.PostAsync(Urls.ApiDeleteUser, formContent); // throws
                     var res = await response.Content.ReadAsStringAsync();
                     var fetchData = JsonConvert.DeserializeObject<SuccessObject>(res);
                     if (fetchData.ApiStatus == Method.Success)
@@ -400,7 +400,7 @@ namespace PlayTubeClient.RestCalls
 
                     FormUrlEncodedContent formContent = new FormUrlEncodedContent(key);
 
-                    var response = await RestHttp.MainClient.PostAsync(Urls.ApiChangeUserData, formContent); // throws
+                    var response = await RestHttp.MainClient.PostAsync(Urls.ApiUpdateUserData, formContent); // throws
                     var res = await response.Content.ReadAsStringAsync();
 
                     // The parse acts only as a JSON check. The raw string is returned with 200
@@ -439,7 +439,7 @@ namespace PlayTubeClient.RestCalls
                         new KeyValuePair<string, string>("server_key", Client.ServerKey),
                     });
 
-                    var response = await RestHttp.MainClient.PostAsync(Urls.ApiSubscribeChannel, formContent); // throws
+                    var response = await RestHttp.MainClient.PostAsync(Urls.ApiSubscribeToChannel, formContent); // throws
                     var res = await response.Content.ReadAsStringAsync();
                     var fetchData = JsonConvert.DeserializeObject<SuccessObject>(res);
 
@@ -480,7 +480,7 @@ namespace PlayTubeClient.RestCalls
 
                     // A missing or unreadable file makes ImageStream throw before this point,
                     // which surfaces as 404.
-                    var response = await RestHttp.MainClient.PostAsync(Urls.ApiChangeUserData, formData);
+                    var response = await RestHttp.MainClient.PostAsync(Urls.ApiUpdateUserData, formData);
                     var res = await response.Content.ReadAsStringAsync();
 
                     // Here the outcome depends on the HTTP status and not on api_status, so a 200

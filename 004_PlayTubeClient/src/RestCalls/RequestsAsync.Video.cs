@@ -266,7 +266,7 @@ namespace PlayTubeClient.RestCalls
 					    new KeyValuePair<string, string>("server_key", Client.ServerKey)
 				    });
 
-				    var response = await RestHttp.MainClient.PostAsync(Urls.ApiGetSearchMixed + "&limit=" + limit + "&offset=" + offset + "&access_token=" + Current.AccessToken, dataSend);
+				    var response = await RestHttp.MainClient.PostAsync(Urls.ApiGetHistoryVideos + "&limit=" + limit + "&offset=" + offset + "&access_token=" + Current.AccessToken, dataSend);
 
 				    // With no EnsureSuccessStatusCode here, an error status reply is still parsed,
 				    // and a "200" result is returned without the BooleanResult check.
@@ -274,7 +274,7 @@ namespace PlayTubeClient.RestCalls
 
 				    if (json != null)
 				    {
-					    var data = JsonConvert.DeserializeObject<SearchExplorerObject>(json);
+					    var data = JsonConvert.DeserializeObject<GetHistoryVideosObject>(json);
 					    if (data.ApiStatus == "200")
 					    {
 						    return (200, data);
@@ -318,7 +318,7 @@ namespace PlayTubeClient.RestCalls
 
 				    if (json != null)
 				    {
-					    var data = JsonConvert.DeserializeObject<SearchExplorerObject>(json);
+					    var data = JsonConvert.DeserializeObject<GetHistoryVideosObject>(json);
 					    if (data.ApiStatus == "200")
 					    {
 						    if (!Tools.BooleanResult.IsCorrect)
@@ -359,7 +359,7 @@ namespace PlayTubeClient.RestCalls
 				    });
 
                     var response = await RestHttp.MainClient.PostAsync(
-                        Urls.ApiGetUserStreams + "&limit=" + limit + "&offset=" + offset + "&access_token=" + Current.AccessToken, dataSend);
+                        Urls.ApiGetLikedVideos + "&limit=" + limit + "&offset=" + offset + "&access_token=" + Current.AccessToken, dataSend);
 
                     response.EnsureSuccessStatusCode();
 
@@ -367,7 +367,7 @@ namespace PlayTubeClient.RestCalls
 
                     if (json != null)
                     {
-                        var data = JsonConvert.DeserializeObject<GetUserStreamsObject>(json);
+                        var data = JsonConvert.DeserializeObject<GetLikedVideosObject>(json);
                         if (data.ApiStatus == "200")
                         {
                             if (!Tools.BooleanResult.IsCorrect)

@@ -1,0 +1,13 @@
+using Newtonsoft.Json;
+
+namespace PlayTubeClient.Classes
+{
+    public class SubscribeToChannelObject
+    {
+        [JsonProperty("api_status")]
+        public string ApiStatus { get; set; }
+
+        [JsonProperty("message")]
+        public string Message { get; set; }
+    }
+}
