@@ -211,7 +211,7 @@ namespace PlayTubeClient.RestCalls
                         new KeyValuePair<string, string>("server_key", Client.ServerKey)
                     });
 
-                    var response = await RestHttp.MainClient.PostAsync(Urls.ApiMonetization, formContent); // Post
+                    var response = await RestHttp.MainClient.PostAsync(Urls.ApiGoPro, formContent); // Post
                     response.EnsureSuccessStatusCode(); // throw if not a success code. 
 
                     var result = await response.Content.ReadAsStringAsync();
