@@ -12,12 +12,14 @@ namespace Example
             var part = args.Length > 0 ? args[0] : "";
             switch (part)
             {
+                case "sneaker":
+                    return Sneaker.Run();
                 case "ads":
                     return Ads.Run();
                 case "client":
                     return ClientPart(args.Length > 1 ? args[1] : "");
                 default:
-                    Console.WriteLine("usage: dotnet run --project example -- ads | client <licence>");
+                    Console.WriteLine("usage: dotnet run --project example -- sneaker | ads | client <licence>");
                     return 2;
             }
         }

@@ -46,6 +46,14 @@ namespace Android.App
 		{
 		}
 
+		public unsafe global::Android.Views.View FindViewById (int id)
+		{
+			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+			__args [0] = new JniArgumentValue (id);
+			var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("findViewById.(I)Landroid/view/View;", this, __args);
+			return GetObject<global::Android.Views.View> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+		}
+
 		/// <summary>
 		/// An activity of the stand-in host, with an empty content view group.
 		/// </summary>
@@ -54,6 +62,17 @@ namespace Android.App
 			var __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
 			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
+		}
+	}
+}
+
+namespace Android
+{
+	public static class Resource
+	{
+		public static class Id
+		{
+			public const int Content = 16908290;
 		}
 	}
 }

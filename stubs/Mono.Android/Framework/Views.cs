@@ -24,6 +24,9 @@ namespace Android.Views
 		{
 		}
 
+		public unsafe global::Android.Graphics.Drawables.Drawable Background =>
+			GetObject<global::Android.Graphics.Drawables.Drawable> (_members.InstanceMethods.InvokeVirtualObjectMethod ("getBackground.()Landroid/graphics/drawable/Drawable;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
+
 		public unsafe ViewStates Visibility => (ViewStates) _members.InstanceMethods.InvokeVirtualInt32Method ("getVisibility.()I", this, null);
 
 		public unsafe ViewGroup Parent =>
@@ -147,6 +150,15 @@ namespace Android.Widget
 
 		protected TextView (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
+		}
+
+		public unsafe TextView (global::Android.Content.Context context) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+			__args [0] = new JniArgumentValue (context.Handle);
+			var __r = _members.InstanceMethods.StartCreateInstance ("(Landroid/content/Context;)V", GetType (), __args);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance ("(Landroid/content/Context;)V", this, __args);
 		}
 
 		public unsafe string Text =>

@@ -15,6 +15,20 @@ using Android.Runtime;
 
 namespace Java.Interop
 {
+	/// <summary>
+	/// The Java name of a Java-side member whose C# name must differ (a field named like a nested class).
+	/// </summary>
+	[AttributeUsage (AttributeTargets.Field)]
+	internal sealed class JavaNameAttribute : Attribute
+	{
+		public JavaNameAttribute (string name)
+		{
+			Name = name;
+		}
+
+		public string Name { get; }
+	}
+
 	internal static class JavaSide
 	{
 		internal sealed class JavaClass
@@ -336,7 +350,7 @@ namespace Java.Interop
 		{
 			var type = javaClass.Type ?? throw new MissingFieldException (javaClass.Name, name);
 			const BindingFlags flags = BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.FlattenHierarchy;
-			var field = type.GetField (name, flags);
+			var field = type.GetField (name, flags) ?? type.GetFields (flags).FirstOrDefault (f => f.GetCustomAttribute<JavaNameAttribute> ()?.Name == name);
 			if (field != null)
 				return field.GetValue (null);
 			return (type.GetProperty (name, flags) ?? throw new MissingFieldException (javaClass.Name, name)).GetValue (null);
