@@ -127,6 +127,33 @@ namespace Android.Support.Design.Widget
 			_members.InstanceMethods.FinishCreateInstance ("(Landroid/content/Context;)V", this, __args);
 		}
 
+		public unsafe int TotalScrollRange {
+			get => _members.InstanceMethods.InvokeVirtualInt32Method ("getTotalScrollRange.()I", this, null);
+			set {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (value);
+				_members.InstanceMethods.InvokeVirtualVoidMethod ("setTotalScrollRange.(I)V", this, __args);
+			}
+		}
+
+		public unsafe void AddOnOffsetChangedListener (IOnOffsetChangedListener listener)
+		{
+			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+			__args [0] = new JniArgumentValue (listener == null ? IntPtr.Zero : listener.Handle);
+			_members.InstanceMethods.InvokeVirtualVoidMethod ("addOnOffsetChangedListener.(Landroid/support/design/widget/AppBarLayout$OnOffsetChangedListener;)V", this, __args);
+		}
+
+		/// <summary>
+		/// Scrolls the bar to the offset (0 expanded, -TotalScrollRange collapsed); the offset
+		/// listeners are told.
+		/// </summary>
+		public unsafe void OffsetTo (int offset)
+		{
+			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+			__args [0] = new JniArgumentValue (offset);
+			_members.InstanceMethods.InvokeVirtualVoidMethod ("offsetTo.(I)V", this, __args);
+		}
+
 		[Register ("android/support/design/widget/AppBarLayout$OnOffsetChangedListener", "", "Android.Support.Design.Widget.AppBarLayout/IOnOffsetChangedListenerInvoker")]
 		public interface IOnOffsetChangedListener : IJavaObject, IJavaPeerable
 		{

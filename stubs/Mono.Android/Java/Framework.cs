@@ -29,6 +29,30 @@ namespace android.app
 	}
 }
 
+namespace android.util
+{
+	/// <summary>
+	/// The stand-in display: an extra-high density screen with a larger font scale.
+	/// </summary>
+	public sealed class DisplayMetrics : java.lang.Object
+	{
+		public float density = 2f;
+		public float scaledDensity = 2.3f;
+	}
+}
+
+namespace android.content.res
+{
+	public sealed class Resources : java.lang.Object
+	{
+		static readonly Resources system = new Resources ();
+		readonly android.util.DisplayMetrics metrics = new android.util.DisplayMetrics ();
+
+		public static Resources getSystem () => system;
+		public android.util.DisplayMetrics getDisplayMetrics () => metrics;
+	}
+}
+
 namespace android
 {
 	public static class R
@@ -47,7 +71,7 @@ namespace android.view
 		internal readonly android.content.Context context;
 		internal ViewGroup parent;
 		internal int id = -1;
-		int visibility;
+		int visibility, height;
 		android.graphics.drawable.Drawable background;
 		object clickListener;
 
@@ -60,6 +84,11 @@ namespace android.view
 		public object getParent () => parent;
 		public int getId () => id;
 		public void setId (int value) => id = value;
+		/// <summary>
+		/// Nothing is laid out here: a view is as high as its minimum height.
+		/// </summary>
+		public int getHeight () => height;
+		public void setMinimumHeight (int value) => height = value;
 		public int getVisibility () => visibility;
 		public void setVisibility (int value) => visibility = value;
 		public android.graphics.drawable.Drawable getBackground () => background;

@@ -4,7 +4,6 @@ using Android.Runtime;
 using Android.Views;
 using Java.Interop;
 using Java.Lang;
-using Galrivio.SpringViewLib.Widgets.SpringView;
 
 namespace Galrivio.SpringViewLib.Containers {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.galrivio.springview.container']/class[@name='BaseFooter']"
