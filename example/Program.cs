@@ -12,6 +12,8 @@ namespace Example
             var part = args.Length > 0 ? args[0] : "";
             switch (part)
             {
+                case "tabbar":
+                    return TabBar.Run();
                 case "springview":
                     return SpringView.Run();
                 case "sneaker":
@@ -21,7 +23,7 @@ namespace Example
                 case "client":
                     return ClientPart(args.Length > 1 ? args[1] : "");
                 default:
-                    Console.WriteLine("usage: dotnet run --project example -- springview | sneaker | ads | client <licence>");
+                    Console.WriteLine("usage: dotnet run --project example -- tabbar | springview | sneaker | ads | client <licence>");
                     return 2;
             }
         }

@@ -144,6 +144,21 @@ namespace Com.Ixlevex.Navigationtabbar.Ntb {
 				} finally {
 				}
 			}
+			[Register ("setActiveColor", "(I)V", "GetSetActiveColor_IHandler")]
+			set {
+				if (id_setActiveColor_I == IntPtr.Zero)
+					id_setActiveColor_I = JNIEnv.GetMethodID (class_ref, "setActiveColor", "(I)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setActiveColor_I, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setActiveColor", "(I)V"), __args);
+				} finally {
+				}
+			}
 		}
 
 		static Delegate cb_getAnimationDuration;
@@ -199,6 +214,21 @@ namespace Com.Ixlevex.Navigationtabbar.Ntb {
 				} finally {
 				}
 			}
+			[Register ("setAnimationDuration", "(I)V", "GetSetAnimationDuration_IHandler")]
+			set {
+				if (id_setAnimationDuration_I == IntPtr.Zero)
+					id_setAnimationDuration_I = JNIEnv.GetMethodID (class_ref, "setAnimationDuration", "(I)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setAnimationDuration_I, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setAnimationDuration", "(I)V"), __args);
+				} finally {
+				}
+			}
 		}
 
 		static Delegate cb_getBadgeBgColor;
@@ -251,6 +281,21 @@ namespace Com.Ixlevex.Navigationtabbar.Ntb {
 						return JNIEnv.CallIntMethod  (Handle, id_getBadgeBgColor);
 					else
 						return JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getBadgeBgColor", "()I"));
+				} finally {
+				}
+			}
+			[Register ("setBadgeBgColor", "(I)V", "GetSetBadgeBgColor_IHandler")]
+			set {
+				if (id_setBadgeBgColor_I == IntPtr.Zero)
+					id_setBadgeBgColor_I = JNIEnv.GetMethodID (class_ref, "setBadgeBgColor", "(I)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setBadgeBgColor_I, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setBadgeBgColor", "(I)V"), __args);
 				} finally {
 				}
 			}
@@ -351,6 +396,21 @@ namespace Com.Ixlevex.Navigationtabbar.Ntb {
 				} finally {
 				}
 			}
+			[Register ("setBadgeSize", "(F)V", "GetSetBadgeSize_FHandler")]
+			set {
+				if (id_setBadgeSize_F == IntPtr.Zero)
+					id_setBadgeSize_F = JNIEnv.GetMethodID (class_ref, "setBadgeSize", "(F)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setBadgeSize_F, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setBadgeSize", "(F)V"), __args);
+				} finally {
+				}
+			}
 		}
 
 		static Delegate cb_getBadgeTitleColor;
@@ -402,6 +462,21 @@ namespace Com.Ixlevex.Navigationtabbar.Ntb {
 						return JNIEnv.CallIntMethod  (Handle, id_getBadgeTitleColor);
 					else
 						return JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getBadgeTitleColor", "()I"));
+				} finally {
+				}
+			}
+			[Register ("setBadgeTitleColor", "(I)V", "GetSetBadgeTitleColor_IHandler")]
+			set {
+				if (id_setBadgeTitleColor_I == IntPtr.Zero)
+					id_setBadgeTitleColor_I = JNIEnv.GetMethodID (class_ref, "setBadgeTitleColor", "(I)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setBadgeTitleColor_I, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setBadgeTitleColor", "(I)V"), __args);
 				} finally {
 				}
 			}
@@ -497,6 +572,21 @@ namespace Com.Ixlevex.Navigationtabbar.Ntb {
 				} finally {
 				}
 			}
+			[Register ("setBehaviorEnabled", "(Z)V", "GetSetBehaviorEnabled_ZHandler")]
+			set {
+				if (id_setBehaviorEnabled_Z == IntPtr.Zero)
+					id_setBehaviorEnabled_Z = JNIEnv.GetMethodID (class_ref, "setBehaviorEnabled", "(Z)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setBehaviorEnabled_Z, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setBehaviorEnabled", "(Z)V"), __args);
+				} finally {
+				}
+			}
 		}
 
 		static Delegate cb_getBgColor;
@@ -551,6 +641,21 @@ namespace Com.Ixlevex.Navigationtabbar.Ntb {
 				} finally {
 				}
 			}
+			[Register ("setBgColor", "(I)V", "GetSetBgColor_IHandler")]
+			set {
+				if (id_setBgColor_I == IntPtr.Zero)
+					id_setBgColor_I = JNIEnv.GetMethodID (class_ref, "setBgColor", "(I)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setBgColor_I, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setBgColor", "(I)V"), __args);
+				} finally {
+				}
+			}
 		}
 
 		static Delegate cb_getCornersRadius;
@@ -602,6 +707,21 @@ namespace Com.Ixlevex.Navigationtabbar.Ntb {
 						return JNIEnv.CallFloatMethod  (Handle, id_getCornersRadius);
 					else
 						return JNIEnv.CallNonvirtualFloatMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getCornersRadius", "()F"));
+				} finally {
+				}
+			}
+			[Register ("setCornersRadius", "(F)V", "GetSetCornersRadius_FHandler")]
+			set {
+				if (id_setCornersRadius_F == IntPtr.Zero)
+					id_setCornersRadius_F = JNIEnv.GetMethodID (class_ref, "setCornersRadius", "(F)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setCornersRadius_F, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setCornersRadius", "(F)V"), __args);
 				} finally {
 				}
 			}
@@ -660,6 +780,21 @@ namespace Com.Ixlevex.Navigationtabbar.Ntb {
 				} finally {
 				}
 			}
+			[Register ("setIconSizeFraction", "(F)V", "GetSetIconSizeFraction_FHandler")]
+			set {
+				if (id_setIconSizeFraction_F == IntPtr.Zero)
+					id_setIconSizeFraction_F = JNIEnv.GetMethodID (class_ref, "setIconSizeFraction", "(F)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setIconSizeFraction_F, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setIconSizeFraction", "(F)V"), __args);
+				} finally {
+				}
+			}
 		}
 
 		static Delegate cb_getInactiveColor;
@@ -711,6 +846,21 @@ namespace Com.Ixlevex.Navigationtabbar.Ntb {
 						return JNIEnv.CallIntMethod  (Handle, id_getInactiveColor);
 					else
 						return JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getInactiveColor", "()I"));
+				} finally {
+				}
+			}
+			[Register ("setInactiveColor", "(I)V", "GetSetInactiveColor_IHandler")]
+			set {
+				if (id_setInactiveColor_I == IntPtr.Zero)
+					id_setInactiveColor_I = JNIEnv.GetMethodID (class_ref, "setInactiveColor", "(I)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setInactiveColor_I, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setInactiveColor", "(I)V"), __args);
 				} finally {
 				}
 			}
@@ -769,6 +919,21 @@ namespace Com.Ixlevex.Navigationtabbar.Ntb {
 				} finally {
 				}
 			}
+			[Register ("setIsBadgeUseTypeface", "(Z)V", "GetSetIsBadgeUseTypeface_ZHandler")]
+			set {
+				if (id_setIsBadgeUseTypeface_Z == IntPtr.Zero)
+					id_setIsBadgeUseTypeface_Z = JNIEnv.GetMethodID (class_ref, "setIsBadgeUseTypeface", "(Z)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setIsBadgeUseTypeface_Z, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setIsBadgeUseTypeface", "(Z)V"), __args);
+				} finally {
+				}
+			}
 		}
 
 		static Delegate cb_isBadged;
@@ -820,6 +985,21 @@ namespace Com.Ixlevex.Navigationtabbar.Ntb {
 						return JNIEnv.CallBooleanMethod  (Handle, id_isBadged);
 					else
 						return JNIEnv.CallNonvirtualBooleanMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "isBadged", "()Z"));
+				} finally {
+				}
+			}
+			[Register ("setIsBadged", "(Z)V", "GetSetIsBadged_ZHandler")]
+			set {
+				if (id_setIsBadged_Z == IntPtr.Zero)
+					id_setIsBadged_Z = JNIEnv.GetMethodID (class_ref, "setIsBadged", "(Z)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setIsBadged_Z, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setIsBadged", "(Z)V"), __args);
 				} finally {
 				}
 			}
@@ -877,6 +1057,21 @@ namespace Com.Ixlevex.Navigationtabbar.Ntb {
 				} finally {
 				}
 			}
+			[Register ("setIsScaled", "(Z)V", "GetSetIsScaled_ZHandler")]
+			set {
+				if (id_setIsScaled_Z == IntPtr.Zero)
+					id_setIsScaled_Z = JNIEnv.GetMethodID (class_ref, "setIsScaled", "(Z)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setIsScaled_Z, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setIsScaled", "(Z)V"), __args);
+				} finally {
+				}
+			}
 		}
 
 		static Delegate cb_isSwiped;
@@ -928,6 +1123,21 @@ namespace Com.Ixlevex.Navigationtabbar.Ntb {
 						return JNIEnv.CallBooleanMethod  (Handle, id_isSwiped);
 					else
 						return JNIEnv.CallNonvirtualBooleanMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "isSwiped", "()Z"));
+				} finally {
+				}
+			}
+			[Register ("setIsSwiped", "(Z)V", "GetSetIsSwiped_ZHandler")]
+			set {
+				if (id_setIsSwiped_Z == IntPtr.Zero)
+					id_setIsSwiped_Z = JNIEnv.GetMethodID (class_ref, "setIsSwiped", "(Z)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setIsSwiped_Z, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setIsSwiped", "(Z)V"), __args);
 				} finally {
 				}
 			}
@@ -985,6 +1195,21 @@ namespace Com.Ixlevex.Navigationtabbar.Ntb {
 				} finally {
 				}
 			}
+			[Register ("setIsTinted", "(Z)V", "GetSetIsTinted_ZHandler")]
+			set {
+				if (id_setIsTinted_Z == IntPtr.Zero)
+					id_setIsTinted_Z = JNIEnv.GetMethodID (class_ref, "setIsTinted", "(Z)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setIsTinted_Z, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setIsTinted", "(Z)V"), __args);
+				} finally {
+				}
+			}
 		}
 
 		static Delegate cb_isTitled;
@@ -1036,6 +1261,21 @@ namespace Com.Ixlevex.Navigationtabbar.Ntb {
 						return JNIEnv.CallBooleanMethod  (Handle, id_isTitled);
 					else
 						return JNIEnv.CallNonvirtualBooleanMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "isTitled", "()Z"));
+				} finally {
+				}
+			}
+			[Register ("setIsTitled", "(Z)V", "GetSetIsTitled_ZHandler")]
+			set {
+				if (id_setIsTitled_Z == IntPtr.Zero)
+					id_setIsTitled_Z = JNIEnv.GetMethodID (class_ref, "setIsTitled", "(Z)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setIsTitled_Z, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setIsTitled", "(Z)V"), __args);
 				} finally {
 				}
 			}
@@ -1091,6 +1331,21 @@ namespace Com.Ixlevex.Navigationtabbar.Ntb {
 						return JNIEnv.CallIntMethod  (Handle, id_getModelIndex);
 					else
 						return JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getModelIndex", "()I"));
+				} finally {
+				}
+			}
+			[Register ("setModelIndex", "(I)V", "GetSetModelIndex_IHandler")]
+			set {
+				if (id_setModelIndex_I == IntPtr.Zero)
+					id_setModelIndex_I = JNIEnv.GetMethodID (class_ref, "setModelIndex", "(I)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setModelIndex_I, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setModelIndex", "(I)V"), __args);
 				} finally {
 				}
 			}
@@ -1157,6 +1412,23 @@ namespace Com.Ixlevex.Navigationtabbar.Ntb {
 				} finally {
 				}
 			}
+			[Register ("setModels", "(Ljava/util/List;)V", "GetSetModels_Ljava_util_List_Handler")]
+			set {
+				if (id_setModels_Ljava_util_List_ == IntPtr.Zero)
+					id_setModels_Ljava_util_List_ = JNIEnv.GetMethodID (class_ref, "setModels", "(Ljava/util/List;)V");
+				IntPtr native_value = global::Android.Runtime.JavaList<global::Com.Ixlevex.Navigationtabbar.Ntb.NavigationTabBar.Model>.ToLocalJniHandle (value);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_value);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setModels_Ljava_util_List_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setModels", "(Ljava/util/List;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
 		}
 
 		static Delegate cb_getOnTabBarSelectedIndexListener;
@@ -1218,6 +1490,23 @@ namespace Com.Ixlevex.Navigationtabbar.Ntb {
 				} finally {
 				}
 			}
+			[Register ("setOnTabBarSelectedIndexListener", "(Lcom/ixlevex/navigationtabbar/ntb/NavigationTabBar$OnTabBarSelectedIndexListener;)V", "GetSetOnTabBarSelectedIndexListener_Lcom_ixlevex_navigationtabbar_ntb_NavigationTabBar_OnTabBarSelectedIndexListener_Handler")]
+			set {
+				if (id_setOnTabBarSelectedIndexListener_Lcom_ixlevex_navigationtabbar_ntb_NavigationTabBar_OnTabBarSelectedIndexListener_ == IntPtr.Zero)
+					id_setOnTabBarSelectedIndexListener_Lcom_ixlevex_navigationtabbar_ntb_NavigationTabBar_OnTabBarSelectedIndexListener_ = JNIEnv.GetMethodID (class_ref, "setOnTabBarSelectedIndexListener", "(Lcom/ixlevex/navigationtabbar/ntb/NavigationTabBar$OnTabBarSelectedIndexListener;)V");
+				IntPtr native_value = JNIEnv.ToLocalJniHandle (value);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_value);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setOnTabBarSelectedIndexListener_Lcom_ixlevex_navigationtabbar_ntb_NavigationTabBar_OnTabBarSelectedIndexListener_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setOnTabBarSelectedIndexListener", "(Lcom/ixlevex/navigationtabbar/ntb/NavigationTabBar$OnTabBarSelectedIndexListener;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
 		}
 
 		static Delegate cb_getTitleSize;
@@ -1266,6 +1555,21 @@ namespace Com.Ixlevex.Navigationtabbar.Ntb {
 						return JNIEnv.CallFloatMethod  (Handle, id_getTitleSize);
 					else
 						return JNIEnv.CallNonvirtualFloatMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getTitleSize", "()F"));
+				} finally {
+				}
+			}
+			[Register ("setTitleSize", "(F)V", "GetSetTitleSize_FHandler")]
+			set {
+				if (id_setTitleSize_F == IntPtr.Zero)
+					id_setTitleSize_F = JNIEnv.GetMethodID (class_ref, "setTitleSize", "(F)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setTitleSize_F, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setTitleSize", "(F)V"), __args);
 				} finally {
 				}
 			}
@@ -1325,6 +1629,21 @@ namespace Com.Ixlevex.Navigationtabbar.Ntb {
 						return global::Java.Lang.Object.GetObject<global::Android.Graphics.Typeface> (JNIEnv.CallObjectMethod  (Handle, id_getTypeface), JniHandleOwnership.TransferLocalRef);
 					else
 						return global::Java.Lang.Object.GetObject<global::Android.Graphics.Typeface> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getTypeface", "()Landroid/graphics/Typeface;")), JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
+			}
+			[Register ("setTypeface", "(Landroid/graphics/Typeface;)V", "GetSetTypeface_Landroid_graphics_Typeface_Handler")]
+			set {
+				if (id_setTypeface_Landroid_graphics_Typeface_ == IntPtr.Zero)
+					id_setTypeface_Landroid_graphics_Typeface_ = JNIEnv.GetMethodID (class_ref, "setTypeface", "(Landroid/graphics/Typeface;)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setTypeface_Landroid_graphics_Typeface_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setTypeface", "(Landroid/graphics/Typeface;)V"), __args);
 				} finally {
 				}
 			}
@@ -2225,6 +2544,22 @@ namespace Com.Ixlevex.Navigationtabbar.Ntb {
 				}
 			}
 
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixlevex.navigationtabbar.ntb']/class[@name='NavigationTabBar.BadgeGravity']/method[@name='valueOf' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+			[Register ("valueOf", "(Ljava/lang/String;)Lcom/ixlevex/navigationtabbar/ntb/NavigationTabBar$BadgeGravity;", "")]
+			public static unsafe global::Com.Ixlevex.Navigationtabbar.Ntb.NavigationTabBar.BadgeGravity ValueOf (string p0)
+			{
+				if (id_valueOf_Ljava_lang_String_ == IntPtr.Zero)
+					id_valueOf_Ljava_lang_String_ = JNIEnv.GetStaticMethodID (class_ref, "valueOf", "(Ljava/lang/String;)Lcom/ixlevex/navigationtabbar/ntb/NavigationTabBar$BadgeGravity;");
+				IntPtr native_p0 = JNIEnv.NewString (p0);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_p0);
+					return global::Java.Lang.Object.GetObject<global::Com.Ixlevex.Navigationtabbar.Ntb.NavigationTabBar.BadgeGravity> (JNIEnv.CallStaticObjectMethod  (class_ref, id_valueOf_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_p0);
+				}
+			}
+
 		}
 
 		/// <summary>
@@ -2307,6 +2642,22 @@ namespace Com.Ixlevex.Navigationtabbar.Ntb {
 					// A new array per call, in Java declaration order.
 					return (NavigationTabBar.BadgePosition[]) JNIEnv.GetArray (JNIEnv.CallStaticObjectMethod  (class_ref, id_values), JniHandleOwnership.TransferLocalRef, typeof (NavigationTabBar.BadgePosition));
 				} finally {
+				}
+			}
+
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixlevex.navigationtabbar.ntb']/class[@name='NavigationTabBar.BadgePosition']/method[@name='valueOf' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+			[Register ("valueOf", "(Ljava/lang/String;)Lcom/ixlevex/navigationtabbar/ntb/NavigationTabBar$BadgePosition;", "")]
+			public static unsafe global::Com.Ixlevex.Navigationtabbar.Ntb.NavigationTabBar.BadgePosition ValueOf (string p0)
+			{
+				if (id_valueOf_Ljava_lang_String_ == IntPtr.Zero)
+					id_valueOf_Ljava_lang_String_ = JNIEnv.GetStaticMethodID (class_ref, "valueOf", "(Ljava/lang/String;)Lcom/ixlevex/navigationtabbar/ntb/NavigationTabBar$BadgePosition;");
+				IntPtr native_p0 = JNIEnv.NewString (p0);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_p0);
+					return global::Java.Lang.Object.GetObject<global::Com.Ixlevex.Navigationtabbar.Ntb.NavigationTabBar.BadgePosition> (JNIEnv.CallStaticObjectMethod  (class_ref, id_valueOf_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_p0);
 				}
 			}
 
@@ -2407,6 +2758,23 @@ namespace Com.Ixlevex.Navigationtabbar.Ntb {
 					} finally {
 					}
 				}
+				[Register ("setBadgeTitle", "(Ljava/lang/String;)V", "GetSetBadgeTitle_Ljava_lang_String_Handler")]
+				set {
+					if (id_setBadgeTitle_Ljava_lang_String_ == IntPtr.Zero)
+						id_setBadgeTitle_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setBadgeTitle", "(Ljava/lang/String;)V");
+					IntPtr native_value = JNIEnv.NewString (value);
+					try {
+						JValue* __args = stackalloc JValue [1];
+						__args [0] = new JValue (native_value);
+
+						if (GetType () == ThresholdType)
+							JNIEnv.CallVoidMethod  (Handle, id_setBadgeTitle_Ljava_lang_String_, __args);
+						else
+							JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setBadgeTitle", "(Ljava/lang/String;)V"), __args);
+					} finally {
+						JNIEnv.DeleteLocalRef (native_value);
+					}
+				}
 			}
 
 			static Delegate cb_getColor;
@@ -2460,6 +2828,21 @@ namespace Com.Ixlevex.Navigationtabbar.Ntb {
 							return JNIEnv.CallIntMethod  (Handle, id_getColor);
 						else
 							return JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getColor", "()I"));
+					} finally {
+					}
+				}
+				[Register ("setColor", "(I)V", "GetSetColor_IHandler")]
+				set {
+					if (id_setColor_I == IntPtr.Zero)
+						id_setColor_I = JNIEnv.GetMethodID (class_ref, "setColor", "(I)V");
+					try {
+						JValue* __args = stackalloc JValue [1];
+						__args [0] = new JValue (value);
+
+						if (GetType () == ThresholdType)
+							JNIEnv.CallVoidMethod  (Handle, id_setColor_I, __args);
+						else
+							JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setColor", "(I)V"), __args);
 					} finally {
 					}
 				}
@@ -2553,6 +2936,23 @@ namespace Com.Ixlevex.Navigationtabbar.Ntb {
 						else
 							return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getTitle", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
 					} finally {
+					}
+				}
+				[Register ("setTitle", "(Ljava/lang/String;)V", "GetSetTitle_Ljava_lang_String_Handler")]
+				set {
+					if (id_setTitle_Ljava_lang_String_ == IntPtr.Zero)
+						id_setTitle_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setTitle", "(Ljava/lang/String;)V");
+					IntPtr native_value = JNIEnv.NewString (value);
+					try {
+						JValue* __args = stackalloc JValue [1];
+						__args [0] = new JValue (native_value);
+
+						if (GetType () == ThresholdType)
+							JNIEnv.CallVoidMethod  (Handle, id_setTitle_Ljava_lang_String_, __args);
+						else
+							JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setTitle", "(Ljava/lang/String;)V"), __args);
+					} finally {
+						JNIEnv.DeleteLocalRef (native_value);
 					}
 				}
 			}
@@ -2886,6 +3286,22 @@ namespace Com.Ixlevex.Navigationtabbar.Ntb {
 					// A new array per call, in Java declaration order.
 					return (NavigationTabBar.TitleMode[]) JNIEnv.GetArray (JNIEnv.CallStaticObjectMethod  (class_ref, id_values), JniHandleOwnership.TransferLocalRef, typeof (NavigationTabBar.TitleMode));
 				} finally {
+				}
+			}
+
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixlevex.navigationtabbar.ntb']/class[@name='NavigationTabBar.TitleMode']/method[@name='valueOf' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+			[Register ("valueOf", "(Ljava/lang/String;)Lcom/ixlevex/navigationtabbar/ntb/NavigationTabBar$TitleMode;", "")]
+			public static unsafe global::Com.Ixlevex.Navigationtabbar.Ntb.NavigationTabBar.TitleMode ValueOf (string p0)
+			{
+				if (id_valueOf_Ljava_lang_String_ == IntPtr.Zero)
+					id_valueOf_Ljava_lang_String_ = JNIEnv.GetStaticMethodID (class_ref, "valueOf", "(Ljava/lang/String;)Lcom/ixlevex/navigationtabbar/ntb/NavigationTabBar$TitleMode;");
+				IntPtr native_p0 = JNIEnv.NewString (p0);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_p0);
+					return global::Java.Lang.Object.GetObject<global::Com.Ixlevex.Navigationtabbar.Ntb.NavigationTabBar.TitleMode> (JNIEnv.CallStaticObjectMethod  (class_ref, id_valueOf_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_p0);
 				}
 			}
 

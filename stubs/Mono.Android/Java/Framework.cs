@@ -41,6 +41,13 @@ namespace android.util
 	}
 }
 
+namespace android.os
+{
+	public interface Parcelable
+	{
+	}
+}
+
 namespace android.content.res
 {
 	public sealed class Resources : java.lang.Object

@@ -172,6 +172,9 @@ namespace Android.Runtime
 		public static IntPtr StartCreateInstance (Type type, string jniCtorSignature, params JValue [] constructorParameters) =>
 			Handle (JavaSide.Allocate (JavaSide.ClassFor (type)));
 
+		public static IntPtr StartCreateInstance (Type type, string jniCtorSignature, JValue* constructorParameters) =>
+			Handle (JavaSide.Allocate (JavaSide.ClassFor (type)));
+
 		public static IntPtr StartCreateInstance (string jniClassName, string jniCtorSignature, params JValue [] constructorParameters) =>
 			Handle (JavaSide.Allocate (JavaSide.FindClass (jniClassName)));
 
@@ -187,8 +190,11 @@ namespace Android.Runtime
 		public static void FinishCreateInstance (IntPtr instance, string jniCtorSignature, params JValue [] constructorParameters)
 		{
 			fixed (JValue* pointer = constructorParameters)
-				JavaSide.Construct (JavaSide.ToObject (instance), jniCtorSignature, JavaSide.Arguments (jniCtorSignature, (long*) pointer));
+				FinishCreateInstance (instance, jniCtorSignature, pointer);
 		}
+
+		public static void FinishCreateInstance (IntPtr instance, string jniCtorSignature, JValue* constructorParameters) =>
+			JavaSide.Construct (JavaSide.ToObject (instance), jniCtorSignature, JavaSide.Arguments (jniCtorSignature, (long*) constructorParameters));
 
 		public static IntPtr NewString (string text) => Handle (text);
 
