@@ -1,13 +1,11 @@
-using Newtonsoft.Json;
+using PlayTubeClient.Classes.Global;
 
 namespace PlayTubeClient.Classes
 {
-    public class UpdateUserDataObject
+    /// <summary>
+    /// A reply that carries only its status and a message.
+    /// </summary>
+    public class UpdateUserDataObject : MessageObject
     {
-        [JsonProperty("api_status")]
-        public string ApiStatus { get; set; }
-
-        [JsonProperty("message")]
-        public string Message { get; set; }
     }
 }

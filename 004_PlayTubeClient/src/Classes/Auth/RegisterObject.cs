@@ -1,22 +1,9 @@
-using Newtonsoft.Json;
-
 namespace PlayTubeClient.Classes.Auth
 {
-    public class RegisterObject
+    /// <summary>
+    /// A sign-up signs the new user in: the reply is shaped like the sign-in reply.
+    /// </summary>
+    public class RegisterObject : LoginObject
     {
-        [JsonProperty("api_status")]
-        public string ApiStatus { get; set; }
-
-        [JsonProperty("data")]
-        public Data data { get; set; }
-
-        public class Data
-        {
-            [JsonProperty("user_id")]
-            public int UserId { get; set; }
-
-            [JsonProperty("session_id")]
-            public string SessionId { get; set; }
-        }
     }
 }

@@ -1,13 +1,11 @@
-using Newtonsoft.Json;
+using PlayTubeClient.Classes.Global;
 
 namespace PlayTubeClient.Classes.Auth
 {
-    public class ResetPasswordObject
+    /// <summary>
+    /// A reply that carries only its status and a message.
+    /// </summary>
+    public class ResetPasswordObject : MessageObject
     {
-        [JsonProperty("api_status")]
-        public string ApiStatus { get; set; }
-
-        [JsonProperty("message")]
-        public string Message { get; set; }
     }
 }

@@ -1,13 +1,9 @@
-using Newtonsoft.Json;
-
 namespace PlayTubeClient.Classes.Global
 {
-    public class SuccessObject
+    /// <summary>
+    /// A reply that carries only its status and a message.
+    /// </summary>
+    public class SuccessObject : MessageObject
     {
-        [JsonProperty("api_status")]
-        public string ApiStatus { get; set; }
-
-        [JsonProperty("message")]
-        public string Message { get; set; }
     }
 }
