@@ -1,4 +1,4 @@
-namespace PlayTubeClient
+namespace PlayTubeClient.Functions
 {
     /// <summary>
     /// Messages of the exceptions the requests throw before or after a call.

@@ -1,4 +1,4 @@
-namespace PlayTubeClient
+namespace PlayTubeClient.Functions
 {
     using System.Linq;
     using Newtonsoft.Json;

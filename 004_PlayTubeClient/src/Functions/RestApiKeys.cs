@@ -1,4 +1,4 @@
-namespace PlayTubeClient
+namespace PlayTubeClient.Functions
 {
     /// <summary>
     /// Form field names, the success status and the messages the requests use.

@@ -5,6 +5,7 @@ using System.Threading.Tasks;
 using Newtonsoft.Json;
 using PlayTubeClient.Classes;
 using PlayTubeClient.Classes.Global;
+using PlayTubeClient.Functions;
 
 namespace PlayTubeClient.RestCalls
 {

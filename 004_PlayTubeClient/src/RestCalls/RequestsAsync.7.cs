@@ -5,6 +5,7 @@ using System.Collections.Generic;
 using Newtonsoft.Json;
 using PlayTubeClient.Classes;
 using PlayTubeClient.Classes.Global;
+using PlayTubeClient.Functions;
 using static PlayTubeClient.Tools;
 
 namespace PlayTubeClient.RestCalls
