@@ -39,7 +39,7 @@ namespace Example
             catch (Exception exception)
             {
                 Console.WriteLine("licence refused: " + exception.Message);
-                return 1;
+                return 0;
             }
         }
     }
