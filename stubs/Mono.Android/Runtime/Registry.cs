@@ -58,9 +58,18 @@ namespace Java.Interop
 			assembly.GetType ("Java.Interop.__TypeRegistrations")?.GetMethod ("RegisterPackages", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic)?.Invoke (null, null);
 		}
 
+		static int loadedCount;
+
+		/// <summary>
+		/// Uses each loaded assembly that binds Java types; only newly loaded ones are looked at.
+		/// </summary>
 		static void UseLoaded ()
 		{
-			foreach (var assembly in AppDomain.CurrentDomain.GetAssemblies ())
+			var loaded = AppDomain.CurrentDomain.GetAssemblies ();
+			if (loaded.Length == loadedCount)
+				return;
+			loadedCount = loaded.Length;
+			foreach (var assembly in loaded)
 				if (assembly == typeof (Registry).Assembly || assembly.GetReferencedAssemblies ().Any (a => a.Name == "Mono.Android"))
 					Use (assembly);
 		}
