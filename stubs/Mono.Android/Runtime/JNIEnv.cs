@@ -27,7 +27,6 @@ namespace Android.Runtime
 		public string Signature { get; set; }
 		public string Connector { get; set; }
 		public bool DoNotGenerateAcw { get; set; }
-		public int ApiSince { get; set; }
 	}
 
 	public enum JniHandleOwnership
@@ -51,9 +50,7 @@ namespace Android.Runtime
 
 		public JValue (bool value) { bits = value ? 1 : 0; }
 		public JValue (int value) { bits = value; }
-		public JValue (long value) { bits = value; }
 		public JValue (float value) { bits = BitConverter.SingleToInt32Bits (value); }
-		public JValue (double value) { bits = BitConverter.DoubleToInt64Bits (value); }
 		public JValue (IntPtr value) { bits = (long) value; }
 		public JValue (IJavaObject value) { bits = value == null ? 0 : (long) value.Handle; }
 	}

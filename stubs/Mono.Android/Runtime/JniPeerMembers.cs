@@ -20,7 +20,6 @@ namespace Java.Interop
 		}
 
 		public IntPtr Handle { get; }
-		public bool IsValid => Handle != IntPtr.Zero;
 	}
 
 	/// <summary>
@@ -32,11 +31,8 @@ namespace Java.Interop
 
 		public JniArgumentValue (bool value) { bits = value ? 1 : 0; }
 		public JniArgumentValue (int value) { bits = value; }
-		public JniArgumentValue (long value) { bits = value; }
 		public JniArgumentValue (float value) { bits = BitConverter.SingleToInt32Bits (value); }
-		public JniArgumentValue (double value) { bits = BitConverter.DoubleToInt64Bits (value); }
 		public JniArgumentValue (IntPtr value) { bits = (long) value; }
-		public JniArgumentValue (JniObjectReference value) { bits = (long) value.Handle; }
 	}
 
 	public sealed class JniType
@@ -56,7 +52,6 @@ namespace Java.Interop
 		public JniPeerMembers (string jniPeerTypeName, Type managedPeerType)
 		{
 			Registry.Use (managedPeerType.Assembly);
-			JniPeerTypeName = jniPeerTypeName;
 			ManagedPeerType = managedPeerType;
 			JniPeerType = new JniType (jniPeerTypeName);
 			InstanceMethods = new JniInstanceMethods (this);
@@ -64,7 +59,6 @@ namespace Java.Interop
 			StaticFields = new JniStaticFields (this);
 		}
 
-		public string JniPeerTypeName { get; }
 		public Type ManagedPeerType { get; }
 		public JniType JniPeerType { get; }
 		public JniInstanceMethods InstanceMethods { get; }
