@@ -253,7 +253,11 @@ namespace Tests
             Assert.Equal((2, "Hello"), (chats.Data.Single().UserId, chats.Data.Single().LastMessage));
             var thread = (GetUserMessagesObject)(await RequestsAsync.Messages.GetUserMessages("2")).Item2;
             Assert.Equal(sent.Data.Id, thread.Data.Single().Id);
+            await RequestsAsync.Messages.SendMessage("2", "Again", "h2");
             Assert.Equal(200, (await RequestsAsync.Messages.DeleteChat("2")).Item1);
+            Assert.Empty(((GetChatsObject)(await RequestsAsync.Messages.GetChats("10", "0")).Item2).Data);
+            Assert.Empty(((GetUserMessagesObject)(await RequestsAsync.Messages.GetUserMessages("2")).Item2).Data);
+            Assert.Equal(400, (await RequestsAsync.Messages.DeleteChat("404")).Item1);
         }
 
         [Fact]

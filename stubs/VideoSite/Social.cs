@@ -194,6 +194,10 @@ namespace VideoSite
                     var message = new Message { Id = Store.NextId(), FromId = user.Id, ToId = FindUser(Need(call, "recipient_id")).Id, Text = Need(call, "text"), HashId = call.Get("hash_id") };
                     Store.Messages.Add(message);
                     return Ok(MessageJson(message));
+                case "delete_chat":
+                    var recipient = FindUser(Need(call, "recipient_id")).Id;
+                    Store.Messages.RemoveAll(m => m.FromId == user.Id && m.ToId == recipient || m.FromId == recipient && m.ToId == user.Id);
+                    return Ok(message: "Chat deleted");
                 default:
                     throw new Failure("9", "Unknown message action");
             }

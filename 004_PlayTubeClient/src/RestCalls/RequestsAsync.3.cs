@@ -197,7 +197,22 @@ namespace PlayTubeClient.RestCalls
                 try
                 {
                     if (string.IsNullOrEmpty(Client.WebsiteUrl)) throw new Exception(Client.Function.BinaryData("Please check your internet connection and try again."));
-                    return (200, 200);
+                    var httpContent = new FormUrlEncodedContent(new[]
+                    {
+                        new KeyValuePair<string, string>("server_key", Client.ServerKey),
+                        new KeyValuePair<string, string>("access_token", Current.AccessToken),
+                        new KeyValuePair<string, string>("user_id", Client.UserId),
+                        new KeyValuePair<string, string>("recipient_id", recipientId),
+                        new KeyValuePair<string, string>("type", "delete_chat"),
+                    });
+                    var httpResponse = await RestHttp.MainClient.PostAsync(Urls.ApiMessages, httpContent).ConfigureAwait(false);
+                    httpResponse.EnsureSuccessStatusCode();
+                    var responseString = await httpResponse.Content.ReadAsStringAsync().ConfigureAwait(false);
+                    var responseObject = JsonConvert.DeserializeObject<Classes.Global.MessageObject>(responseString);
+                    if (responseObject.ApiStatus == "200")
+                        return (200, responseObject);
+                    else
+                        return (400, JsonConvert.DeserializeObject<Classes.Global.ErrorObject>(responseString));
                 }
                 catch (Exception e)
                 {
