@@ -173,6 +173,9 @@ namespace VideoSite
 
         private static object MessageJson(Message message) => new { id = message.Id, from_id = message.FromId, text = message.Text };
 
+        private static bool Between(Message message, int userId, int otherId) =>
+            message.FromId == userId && message.ToId == otherId || message.FromId == otherId && message.ToId == userId;
+
         private object Messages(Call call)
         {
             var user = Required(call);
@@ -187,7 +190,7 @@ namespace VideoSite
                     var other = FindUser(Need(call, "recipient_id")).Id;
                     var after = call.Int(call.Get("after_message_id"), 0);
                     var before = call.Int(call.Get("before_message_id"), int.MaxValue);
-                    var thread = Store.Messages.Where(m => (m.FromId == user.Id && m.ToId == other || m.FromId == other && m.ToId == user.Id) && m.Id > after && m.Id < before);
+                    var thread = Store.Messages.Where(m => Between(m, user.Id, other) && m.Id > after && m.Id < before);
                     return Ok(thread.Take(call.Int(call.Get("limit"), int.MaxValue)).Select(MessageJson));
                 case "insert":
                 case "send_text":
@@ -196,7 +199,7 @@ namespace VideoSite
                     return Ok(MessageJson(message));
                 case "delete_chat":
                     var recipient = FindUser(Need(call, "recipient_id")).Id;
-                    Store.Messages.RemoveAll(m => m.FromId == user.Id && m.ToId == recipient || m.FromId == recipient && m.ToId == user.Id);
+                    Store.Messages.RemoveAll(m => Between(m, user.Id, recipient));
                     return Ok(message: "Chat deleted");
                 default:
                     throw new Failure("9", "Unknown message action");
