@@ -30,8 +30,8 @@ namespace Example
 				.ToList ();
 			Console.WriteLine ("tabs: " + string.Join (", ", bar.Models.Select (m => m.Title + " #" + m.Color.ToString ("X8"))));
 
-			bar.StartTabSelected += (sender, e) => Console.WriteLine ("  StartTabSelected: index " + e.P1);
-			bar.EndTabSelected += (sender, e) => Console.WriteLine ("  EndTabSelected, bar now at " + bar.ModelIndex);
+			bar.StartTabSelected += (sender, e) => Console.WriteLine ("  StartTabSelected: " + e.P0.Title + " at index " + e.P1);
+			bar.EndTabSelected += (sender, e) => Console.WriteLine ("  EndTabSelected: " + e.P0.Title + " at index " + e.P1 + ", bar now at " + bar.ModelIndex);
 			Console.WriteLine ("select tab 2:");
 			bar.SetModelIndex (2, false);
 			Console.WriteLine ("select tab 0:");

@@ -49,16 +49,17 @@ namespace Tests
 		public void SelectingATabFiresStartAndEnd()
 		{
 			var starts = new List<int> ();
-			var ends = 0;
+			var ends = new List<(Model, int)> ();
 			bar.StartTabSelected += (sender, e) => starts.Add (e.P1);
-			bar.EndTabSelected += (sender, e) => ends++;
+			bar.EndTabSelected += (sender, e) => ends.Add ((e.P0, e.P1));
 			bar.SetModelIndex (2, false);
 			Assert.Equal (new[] { 2 }, starts);
-			Assert.Equal ((1, 2), (ends, bar.ModelIndex));
+			Assert.Equal (new[] { (bar.Models [2], 2) }, ends);
+			Assert.Equal (2, bar.ModelIndex);
 			bar.ModelIndex = 2;
-			Assert.Equal (1, ends);
+			Assert.Single (ends);
 			bar.SetModelIndex (2, true);
-			Assert.Equal (2, ends);
+			Assert.Equal (2, ends.Count);
 			bar.ModelIndex = 0;
 			Assert.Equal (new[] { 2, 2, 0 }, starts);
 			bar.Deselect ();

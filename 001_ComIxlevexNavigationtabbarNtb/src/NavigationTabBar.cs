@@ -2225,7 +2225,7 @@ namespace Com.Ixlevex.Navigationtabbar.Ntb {
 
 		/// <summary>
 		/// Carries the Model and int arguments that onEndTabSelected receives, in the order Java
-		/// passed them.
+		/// passed them, readable through P0 and P1.
 		/// </summary>
 		public class EndTabSelectedEventArgs : global::System.EventArgs {
 			public EndTabSelectedEventArgs (global::Com.Ixlevex.Navigationtabbar.Ntb.NavigationTabBar.Model p0, int p1)
@@ -2234,12 +2234,22 @@ namespace Com.Ixlevex.Navigationtabbar.Ntb {
 				this.p1 = p1;
 			}
 			global::Com.Ixlevex.Navigationtabbar.Ntb.NavigationTabBar.Model p0;
+			public global::Com.Ixlevex.Navigationtabbar.Ntb.NavigationTabBar.Model P0 {
+				get {
+					return p0;
+				}
+			}
 			int p1;
+			public int P1 {
+				get {
+					return p1;
+				}
+			}
 		}
 
 		/// <summary>
-		/// Carries the Model and int arguments that onStartTabSelected receives. The int can be
-		/// read through P1.
+		/// Carries the Model and int arguments that onStartTabSelected receives. The Model can be
+		/// read through P0 and the int through P1.
 		/// </summary>
 		public class StartTabSelectedEventArgs : global::System.EventArgs {
 			public StartTabSelectedEventArgs (global::Com.Ixlevex.Navigationtabbar.Ntb.NavigationTabBar.Model p0, int p1)
@@ -2249,6 +2259,11 @@ namespace Com.Ixlevex.Navigationtabbar.Ntb {
 			}
 
 			global::Com.Ixlevex.Navigationtabbar.Ntb.NavigationTabBar.Model p0;
+			public global::Com.Ixlevex.Navigationtabbar.Ntb.NavigationTabBar.Model P0 {
+				get {
+					return p0;
+				}
+			}
 			public int P1 {
 				get {
 					return p1;
