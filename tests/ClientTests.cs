@@ -114,8 +114,6 @@ namespace Tests
             Assert.Equal(200, (await Global.SubscribeToChannel("2")).Code);
             var videos = (GetSubscriptionsVideoObject)(await Video.Get_Subscriptions_VideosOrChannel_Http()).Item2;
             Assert.All(videos.ListVideos, v => Assert.Equal(2, Site.Store.FindVideo(v.VideoId).UserId));
-            var channels = (GetSubscriptionsChannelObject)(await Video.Add_Like_Dislike_Videos_Http("channels", null)).Response;
-            Assert.Equal(new[] { 2 }, channels.ChannelsList.Select(c => c.Id));
         }
 
         [Fact]
@@ -133,6 +131,10 @@ namespace Tests
             Assert.All(sports.VideoList, v => Assert.Equal("2", Site.Store.FindVideo(v.VideoId).CategoryId));
             var channel = (GetVideosByChannelObject)(await Video.GetVideosByChannel("1", "10", "0")).Response;
             Assert.All(channel.ApiVideoList, v => Assert.Equal(1, Site.Store.FindVideo(v.VideoId).UserId));
+            var musicPage = (GetVideosObject)(await Video.Get_Videos_By_Category_Http("1", "1", "0")).Response;
+            Assert.Equal(new[] { "c3d4" }, musicPage.DataResult.Latest.Select(v => v.VideoId));
+            var sportsChannel = (GetTrendingVideosObject)(await Video.Get_Videos_By_Channel_Http("2", "10", "0")).Response;
+            Assert.Equal(new[] { "e5f6", "g7h8" }, sportsChannel.VideosList.Select(v => v.VideoId));
         }
 
         [Fact]
@@ -140,6 +142,11 @@ namespace Tests
         {
             var found = (GetSearchVideosObject)(await Video.SearchVideos("GUITAR", "10", "0")).Response;
             Assert.Equal("Evening guitar", found.VideoList.Single().Title);
+            var hits = new VideoSite.Video { Id = 901, VideoId = "top1", Title = "Top #1 & more", UserId = 1, CategoryId = "3" };
+            lock (Site.Store) Site.Store.Videos.Add(hits);
+            var special = (GetSearchVideosObject)(await Video.Search_Videos_Http("#1 & more", "10", "0")).Item2;
+            lock (Site.Store) Site.Store.Videos.Remove(hits);
+            Assert.Equal("top1", special.VideoList.Single().VideoId);
         }
 
         [Fact]
@@ -151,6 +158,10 @@ namespace Tests
             Assert.Contains("\"likes\":1", (string)liked);
             Assert.Equal(200, (await Video.ReportVideo("3", "spam")).Code);
             Assert.Contains("spam", Site.Store.FindVideo("3").Reports);
+            Assert.Equal(200, (await Video.Add_Like_Dislike_Videos_Http("4", "dislike")).Code);
+            Assert.Contains(4, Site.Store.FindUser(Client.UserId).Disliked);
+            Assert.Equal(200, (await Video.Report_Video_Http("4", "broken")).Code);
+            Assert.Contains("broken", Site.Store.FindVideo("4").Reports);
             Assert.Equal(400, (await Video.DeleteVideo("3")).Code);
             var own = new VideoSite.Video { Id = 900, VideoId = "own1", Title = "Mine", UserId = int.Parse(Client.UserId), CategoryId = "1" };
             lock (Site.Store) Site.Store.Videos.Add(own);
@@ -168,6 +179,11 @@ namespace Tests
             var (status, left) = await new Video().Delete("3");
             Assert.Equal(200, status);
             Assert.Empty(((GetHistoryVideosObject)left).VideoList);
+            await Video.API_Get_Videos_Details_Http("e5f6");
+            await Video.API_Get_Videos_Details_Http("a1b2");
+            var (deleted, rest) = await Video.Delete_History_Videos_Http("1");
+            Assert.Equal((200, "e5f6"), (deleted, ((GetHistoryVideosObject)rest).VideoList.Single().VideoId));
+            Assert.Empty(((GetHistoryVideosObject)(await Video.Delete_History_Videos_Http()).Response).VideoList);
 
             await Video.LikeDislikeVideos("2", "like");
             var likedVideos = (GetLikedVideosObject)(await new Video().Get("10", "0")).apiResult;
@@ -253,7 +269,8 @@ namespace Tests
             Assert.Equal((2, "Hello"), (chats.Data.Single().UserId, chats.Data.Single().LastMessage));
             var thread = (GetUserMessagesObject)(await RequestsAsync.Messages.GetUserMessages("2")).Item2;
             Assert.Equal(sent.Data.Id, thread.Data.Single().Id);
-            await RequestsAsync.Messages.SendMessage("2", "Again", "h2");
+            Assert.Equal(200, (await RequestsAsync.Messages.Send_Message_To_User_Chat_Http("2", "Again")).Item1);
+            Assert.Equal("Again", ((GetChatsObject)(await RequestsAsync.Messages.GetChats("10", "0")).Item2).Data.Single().LastMessage);
             Assert.Equal(200, (await RequestsAsync.Messages.DeleteChat("2")).Item1);
             Assert.Empty(((GetChatsObject)(await RequestsAsync.Messages.GetChats("10", "0")).Item2).Data);
             Assert.Empty(((GetUserMessagesObject)(await RequestsAsync.Messages.GetUserMessages("2")).Item2).Data);

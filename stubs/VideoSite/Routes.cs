@@ -209,8 +209,9 @@ namespace VideoSite
         private object HomeVideos(Call call)
         {
             var limit = call.Int(call.Get("limit"), int.MaxValue);
+            var category = call.Get("category_id");
             IEnumerable<object> List(IEnumerable<Video> videos, string offset) =>
-                videos.Skip(call.Int(call.Get(offset), 0)).Take(limit).Select(VideoJson);
+                videos.Where(v => category == null || v.CategoryId == category).Skip(call.Int(call.Get(offset), 0)).Take(limit).Select(VideoJson);
             return Ok(new
             {
                 featured = List(Store.Videos.Where(v => v.Featured), "featured_offset"),
@@ -241,8 +242,8 @@ namespace VideoSite
         private object LikeVideo(Call call)
         {
             var user = Required(call);
-            var video = FindVideo(Need(call, bd.kc(1080)));
-            var like = Need(call, bd.kc(1081)) == "like";
+            var video = FindVideo(Need(call, bd.kc(1080), "video_id"));
+            var like = Need(call, bd.kc(1081), "like_type") == "like";
             var (mine, other) = like ? (user.Liked, user.Disliked) : (user.Disliked, user.Liked);
             other.Remove(video.Id);
             var added = mine.Add(video.Id);
@@ -262,7 +263,7 @@ namespace VideoSite
         private object ReportVideo(Call call)
         {
             Required(call);
-            FindVideo(Need(call, bd.kc(1078))).Reports.Add(Need(call, bd.kc(1108)));
+            FindVideo(Need(call, bd.kc(1078), "video_id")).Reports.Add(Need(call, bd.kc(1108), "text"));
             return Ok(message: "Report sent");
         }
 

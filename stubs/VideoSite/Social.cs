@@ -19,7 +19,7 @@ namespace VideoSite
         private Comment OwnComment(Call call, params string[] names)
         {
             var comment = FindComment(call, names);
-            if (call.User != null && call.User.Id != comment.UserId)
+            if (Required(call).Id != comment.UserId)
                 throw new Failure("2", "Only the author can change a comment");
             return comment;
         }
@@ -119,10 +119,9 @@ namespace VideoSite
         private object CreatePlaylist(Call call)
         {
             var user = Required(call);
-            // The client sends the new playlist's name under "fetch".
             var list = new Playlist
             {
-                Id = Store.NextId(), ListId = Store.NewToken().Substring(0, 12), UserId = user.Id, Name = Need(call, "name", "fetch"),
+                Id = Store.NextId(), ListId = Store.NewToken().Substring(0, 12), UserId = user.Id, Name = Need(call, "name"),
                 Time = (int)DateTimeOffset.UtcNow.ToUnixTimeSeconds(),
             };
             Rename(call, list);

@@ -37,10 +37,11 @@ namespace PlayTubeClient.RestCalls
                     };
                     // An empty or missing pathImage makes this throw before anything is sent, so
                     // the call returns 404 with the file error message.
-                    var fileStream = File.OpenRead(pathImage);
-                    // The file name is whatever follows the last backslash. For example,
-                    // "C:\pics\me.jpg" gives "me.jpg". A path with no backslash is used whole.
-                    var parts = pathImage.Split('\\');
+                    using var fileStream = File.OpenRead(pathImage);
+                    // The file name is whatever follows the last backslash or slash. For example,
+                    // "C:\pics\me.jpg" and "/pics/me.jpg" give "me.jpg". A path with neither is
+                    // used whole.
+                    var parts = pathImage.Split('\\', '/');
                     var fileName = parts.Last();
                     // The extension is whatever follows the last dot. For example,
                     // "C:\pics\me.jpg" gives "jpg", which is looked up in the MIME map with ".png"
@@ -54,13 +55,13 @@ namespace PlayTubeClient.RestCalls
                     // A fresh GUID makes the multipart boundary unique for each request, so it
                     // cannot collide with field values.
                     var boundary = Guid.NewGuid();
-                    var httpContent = new MultipartFormDataContent($"{boundary}");
+                    using var httpContent = new MultipartFormDataContent($"{boundary}");
                     foreach (var item in multiForm)
                         httpContent.Add(new StringContent(item.Value), item.Key);
                     // The image part is added after the text fields and carries its own "image"
                     // name from the ContentDisposition set above.
                     httpContent.Add(streamContent);
-                    var httpResponse = await RestHttp.MainClient.PostAsync(Urls.ApiVerification, httpContent).ConfigureAwait(false);
+                    using var httpResponse = await RestHttp.MainClient.PostAsync(Urls.ApiVerification, httpContent).ConfigureAwait(false);
                     // Any non-2xx HTTP status throws here and ends up in the catch block. It is
                     // reported as 404 whatever the real status was, so 404 means a local or
                     // transport failure, not "not found".

@@ -15,10 +15,10 @@ namespace PlayTubeClient.RestCalls
         {
             /// <summary>
             /// Posts a send_text request for the signed-in user to the given recipient. It returns
-            /// (200, MessageObject), (400, ErrorObject) or (404, string). Only recipientId comes
-            /// from the caller; the sender and credentials come from Client and Current.
+            /// (200, MessageObject), (400, ErrorObject) or (404, string). Only recipientId and text
+            /// come from the caller; the sender and credentials come from Client and Current.
             /// </summary>
-            public static async Task<(int, object)> Send_Message_To_User_Chat_Http(string recipientId)
+            public static async Task<(int, object)> Send_Message_To_User_Chat_Http(string recipientId, string text)
             {
                 try
                 {
@@ -33,7 +33,8 @@ namespace PlayTubeClient.RestCalls
                         new KeyValuePair<string, string>("access_token", Current.AccessToken),
                         new KeyValuePair<string, string>("fetch", "send_text"),
                         new KeyValuePair<string, string>("user_id", Client.UserId),
-                        new KeyValuePair<string, string>("recipient_id", recipientId)
+                        new KeyValuePair<string, string>("recipient_id", recipientId),
+                        new KeyValuePair<string, string>("text", text)
                     });
                     // Uses the shared MainClient; the content is not disposed here.
                     var response = await RestHttp.MainClient.PostAsync(Urls.ApiMessages, content);
@@ -157,8 +158,8 @@ namespace PlayTubeClient.RestCalls
         {
             #region Create Playlist
             /// <summary>
-            /// Creates a playlist. The name is sent under the "fetch" key, so the server sees the
-            /// name where other calls send an action word. Privacy is passed through unchecked.
+            /// Creates a playlist. The name is sent under the "name" key, and "fetch" carries the
+            /// action word as in the other playlist calls. Privacy is passed through unchecked.
             /// </summary>
             public static async Task<(int, object)> Create_Playlist_Http(string name, string description, string privacy)
             {
@@ -171,7 +172,8 @@ namespace PlayTubeClient.RestCalls
                     {
                         new KeyValuePair<string, string>("user_id", Client.UserId),
                         new KeyValuePair<string, string>("access_token", Current.AccessToken),
-                        new KeyValuePair<string, string>("fetch", name),
+                        new KeyValuePair<string, string>("fetch", "create"),
+                        new KeyValuePair<string, string>("name", name),
                         new KeyValuePair<string, string>("description", description),
                         new KeyValuePair<string, string>("server_key", Client.ServerKey),
                         new KeyValuePair<string, string>("privacy", privacy),

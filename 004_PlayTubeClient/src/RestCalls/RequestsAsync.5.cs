@@ -236,10 +236,9 @@ namespace PlayTubeClient.RestCalls
                         new KeyValuePair<string, string>("11313", Client.ServerKey)
                     });
 
-                    // The keyword is joined into the URL as it is given, and the limit and offset
-                    // follow it.
+                    // The keyword is escaped into the URL, and the limit and offset follow it.
                     var response = await RestHttp.MainClient.PostAsync(
-                        Urls.ApiSearchVideos + "?keyword=" + keyword + "&limit=" + limit + "&offset=" + offset, data);
+                        Urls.ApiSearchVideos + "?keyword=" + Uri.EscapeDataString(keyword ?? "") + "&limit=" + limit + "&offset=" + offset, data);
 
 
                     var resultContent = await response.Content.ReadAsStringAsync();

@@ -40,8 +40,6 @@ namespace PlayTubeClient.RestCalls
 						new KeyValuePair<string, string>(""+RestApiKeys.Instance.UserId+"", Client.UserId),
 						new KeyValuePair<string, string>("" + RestApiKeys.Instance.AccessToken + "", Current.AccessToken),
 
-						new KeyValuePair<string, string>("" +RestApiKeys.Instance.VideoId+"",id),
-
 						new KeyValuePair<string, string>("" + RestApiKeys.Instance.ServerKey + "", Client.ServerKey),
 					};
 					if (!string.IsNullOrEmpty(id))

@@ -144,12 +144,12 @@ namespace PlayTubeClient.RestCalls
                     if (string.IsNullOrEmpty(Client.WebsiteUrl)) throw new Exception(Client.Function.BinaryData("error_wow_error"));
                     var dataRequest = new List<KeyValuePair<string, string>> { new KeyValuePair<string, string>("user_id", Client.UserId), new KeyValuePair<string, string>("access_token", Current.AccessToken), new KeyValuePair<string, string>("type", "image"), new KeyValuePair<string, string>("server_key", Client.ServerKey) };
 
-                    // The stream is handed to StreamContent and is never disposed here; if the
-                    // path does not exist, the exception is caught and reported as 404.
-                    var stream = System.IO.File.OpenRead(path);
-                    // Only backslashes are split, so a path using forward slashes is sent whole as
-                    // the filename, e.g. "a/b/c.png" stays "a/b/c.png".
-                    var filename = path.Split('\\').Last();
+                    // The stream is handed to StreamContent and disposed with the content when the
+                    // call ends; if the path does not exist, the exception is caught and reported
+                    // as 404.
+                    using var stream = System.IO.File.OpenRead(path);
+                    // Backslashes and forward slashes are split, so "a/b/c.png" gives "c.png".
+                    var filename = path.Split('\\', '/').Last();
                     // The extension is the text after the last dot; a path with no dot passes the
                     // whole path, and an unknown extension falls back to "image/jpeg".
                     var mimeType = MimeTypeMap.GetMimeType(path.Split('.').Last(), "image/jpeg");
@@ -164,7 +164,7 @@ namespace PlayTubeClient.RestCalls
 
                     // A fresh GUID boundary keeps the multipart separator from colliding with any
                     // bytes in the image.
-                    var content = new MultipartFormDataContent(Guid.NewGuid().ToString());
+                    using var content = new MultipartFormDataContent(Guid.NewGuid().ToString());
                     foreach (var item in dataRequest)
                     {
                         content.Add(new StringContent(item.Value), item.Key);
@@ -173,7 +173,7 @@ namespace PlayTubeClient.RestCalls
                     // user_id, access_token, type, server_key, then the image.
                     content.Add(image);
 
-                    var respone = await RestHttp.MainClient.PostAsync(Urls.ApiUpdateUserData, content);
+                    using var respone = await RestHttp.MainClient.PostAsync(Urls.ApiUpdateUserData, content);
 
                     respone.EnsureSuccessStatusCode(); // throw if not a success code. 
 

@@ -42,7 +42,7 @@ namespace PlayTubeClient.RestCalls
 				    // parameters.
 				    var response = await RestHttp.MainClient.PostAsync(
 					    Urls.ApiGetVideos + "&category_id=" + category_id + "&featured_offset=" + offset +
-					    "&latest_offset=" + limit, dataSend);
+					    "&latest_offset=" + offset + "&limit=" + limit, dataSend);
 
 				    // A non-2xx status throws HttpRequestException here and becomes (404,
 				    // message), so the body of an error reply is never parsed.
@@ -106,7 +106,7 @@ namespace PlayTubeClient.RestCalls
 
 				    // The access token travels in the query string here, while the form body
 				    // carries only the server key.
-				    var response = await RestHttp.MainClient.PostAsync(Urls.ApiGetTrendingVideos + "&offset=" + offset + "&limit=" + limit + "&access_token=" + Current.AccessToken, dataSend);
+				    var response = await RestHttp.MainClient.PostAsync(Urls.ApiGetVideosByChannel + "&channel_id=" + channelId + "&offset=" + offset + "&limit=" + limit + "&access_token=" + Current.AccessToken, dataSend);
 
 				    response.EnsureSuccessStatusCode();
 
@@ -152,10 +152,12 @@ namespace PlayTubeClient.RestCalls
 				    {
 					    new KeyValuePair<string, string>("user_id", Client.UserId),
 					    new KeyValuePair<string, string>("access_token", Current.AccessToken),
+					    new KeyValuePair<string, string>("video_id", video_id),
+					    new KeyValuePair<string, string>("like_type", like_type),
 					    new KeyValuePair<string, string>("server_key", Client.ServerKey)
 				    });
 
-				    var response =  await RestHttp.MainClient.PostAsync(Urls.ApiGetSubscriptions + "type=" + video_id, dataSend);
+				    var response =  await RestHttp.MainClient.PostAsync(Urls.ApiLikeDislikeVideos, dataSend);
 
 				    var json = await response.Content.ReadAsStringAsync();
 
@@ -213,10 +215,12 @@ namespace PlayTubeClient.RestCalls
 				    {
 					    new KeyValuePair<string, string>("user_id", Client.UserId),
 					    new KeyValuePair<string, string>("access_token", Current.AccessToken),
+					    new KeyValuePair<string, string>("video_id", video_id),
+					    new KeyValuePair<string, string>("text", text),
 					    new KeyValuePair<string, string>("server_key", Client.ServerKey)
 				    });
 
-					var response = await RestHttp.MainClient.PostAsync(Urls.ApiGetVideosDetails + "&id=" + video_id, dataSend);
+					var response = await RestHttp.MainClient.PostAsync(Urls.ApiReportVideo, dataSend);
 
 					response.EnsureSuccessStatusCode();
 
@@ -294,7 +298,8 @@ namespace PlayTubeClient.RestCalls
 		    }
 
 		    /// <summary>
-		    /// The id argument defaults to empty and does not enter the request.
+		    /// The id argument defaults to empty, which deletes the whole history; a video id
+		    /// deletes only that video.
 		    /// </summary>
 		    public static async Task<(int Code, object Response)> Delete_History_Videos_Http(string id = "")
 		    {
@@ -307,10 +312,11 @@ namespace PlayTubeClient.RestCalls
 				    {
 					    new KeyValuePair<string, string>("user_id", Client.UserId),
 					    new KeyValuePair<string, string>("access_token", Current.AccessToken),
+					    new KeyValuePair<string, string>("video_id", id),
 					    new KeyValuePair<string, string>("server_key", Client.ServerKey)
 				    });
 
-				    var response = await RestHttp.MainClient.PostAsync(Urls.ApiGetSubscriptions + "&access_token=" + Current.AccessToken, dataSend);
+				    var response = await RestHttp.MainClient.PostAsync(Urls.ApiDeleteHistory + "&access_token=" + Current.AccessToken, dataSend);
 
 				    // No status check precedes this read, so any reply body, including one from an
 				    // error status, reaches deserialization.

@@ -244,10 +244,13 @@ namespace PlayTubeClient.RestCalls
                     if (string.IsNullOrEmpty(Client.WebsiteUrl))
                         throw new Exception(Client.Function.BinaryData("ThereIsNoNetworkConnection"));
 
-                    // Only the comment id and fetch action are sent: no server_key, user_id or
-                    // access_token, unlike the calls that add, reply or like.
+                    // The credentials go with the comment id and fetch action, as in the calls
+                    // that add, reply or like.
                     var data = new FormUrlEncodedContent(new[]
                     {
+                        new KeyValuePair<string, string>("server_key", Client.ServerKey),
+                        new KeyValuePair<string, string>("user_id", Client.UserId),
+                        new KeyValuePair<string, string>("access_token", Current.AccessToken),
                         new KeyValuePair<string, string>("id", comment_id),
                         new KeyValuePair<string, string>("fetch", "comment_delete")
                     });
@@ -280,10 +283,13 @@ namespace PlayTubeClient.RestCalls
                     if (string.IsNullOrEmpty(Client.WebsiteUrl))
                         throw new Exception(Client.Function.BinaryData("ThereIsNoNetworkConnection"));
 
-                    // As with delete, no server_key, user_id or access_token go with the edit;
-                    // only the action, comment id and new text are posted.
+                    // As with delete, the credentials go with the action, comment id and new
+                    // text.
                     var data = new FormUrlEncodedContent(new[]
                     {
+                        new KeyValuePair<string, string>("server_key", Client.ServerKey),
+                        new KeyValuePair<string, string>("user_id", Client.UserId),
+                        new KeyValuePair<string, string>("access_token", Current.AccessToken),
                         new KeyValuePair<string, string>("fetch", "comment_edit"),
                         new KeyValuePair<string, string>("id", comment_id),
                         new KeyValuePair<string, string>("text", text)
