@@ -3,46 +3,46 @@ using System.Collections.Generic;
 /// <summary>
 /// A growing list of code-length symbols and their extra values.
 /// </summary>
-sealed class bi
+sealed class CodeLengthSymbols
 {
     private readonly List<int> values = new List<int>();
 
-    internal void ln(int value)
+    internal void Add(int value)
     {
         values.Add(value);
     }
 
-    internal int[] lo()
+    internal int[] ToArray()
     {
         return values.ToArray();
     }
 }
 
 /// <summary>
-/// One Huffman code: its bits (lp) and its length (lq).
+/// One Huffman code: its bits and its length.
 /// </summary>
-struct bj
+struct HuffmanCode
 {
-    internal int lp;
-    internal int lq;
+    internal int Bits;
+    internal int Length;
 }
 
 /// <summary>
-/// A node of a decoding tree: a leaf (lr) holding a symbol (ls), or the zero (lt) and one (lu) branches.
+/// A node of a decoding tree: a leaf holding a symbol, or the zero and one branches.
 /// </summary>
-sealed class bk
+sealed class HuffmanNode
 {
-    internal bool lr;
-    internal ushort ls;
-    internal bk lt;
-    internal bk lu;
+    internal bool IsLeaf;
+    internal ushort Symbol;
+    internal HuffmanNode Zero;
+    internal HuffmanNode One;
 }
 
 /// <summary>
-/// The literal/length tree (lv) and the distance tree (lw).
+/// The literal/length tree and the distance tree.
 /// </summary>
-sealed class bl
+sealed class HuffmanTrees
 {
-    internal bk lv;
-    internal bk lw;
+    internal HuffmanNode Literal;
+    internal HuffmanNode Distance;
 }

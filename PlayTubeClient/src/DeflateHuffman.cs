@@ -2,9 +2,9 @@ using System;
 
 sealed class DeflateHuffman
 {
-    internal static bj[] StaticLiteralCodes;
-    internal static bj[] StaticDistanceCodes;
-    internal static bl StaticTrees;
+    internal static HuffmanCode[] StaticLiteralCodes;
+    internal static HuffmanCode[] StaticDistanceCodes;
+    internal static HuffmanTrees StaticTrees;
 
     /// <summary>
     /// This is the order in which code-length code lengths are stored, so trailing entries left
@@ -56,44 +56,44 @@ sealed class DeflateHuffman
             DistanceExtraBits[i] = extraBits;
         }
 
-        // These are the fixed Deflate codes, stored MSB-first in lp with the bit count in lq.
+        // These are the fixed Deflate codes, stored MSB-first in Bits with the bit count in Length.
         // Literal codes 286 and 287 get codes but never occur in data, and distance codes 30 and
         // 31 are the same.
-        StaticLiteralCodes = new bj[288];
-        StaticDistanceCodes = new bj[32];
+        StaticLiteralCodes = new HuffmanCode[288];
+        StaticDistanceCodes = new HuffmanCode[32];
 
         for (var i = 0; i <= 143; i++)
         {
             // The 8-bit codes start at 48, so byte 0 gets the code 00110000.
-            StaticLiteralCodes[i].lp = 48 + i;
-            StaticLiteralCodes[i].lq = 8;
+            StaticLiteralCodes[i].Bits = 48 + i;
+            StaticLiteralCodes[i].Length = 8;
         }
 
         for (var i = 144; i <= 255; i++)
         {
             // The 9-bit codes start at 400, which is 110010000.
-            StaticLiteralCodes[i].lp = 400 + i - 144;
-            StaticLiteralCodes[i].lq = 9;
+            StaticLiteralCodes[i].Bits = 400 + i - 144;
+            StaticLiteralCodes[i].Length = 9;
         }
 
         for (var i = 256; i <= 279; i++)
         {
-            StaticLiteralCodes[i].lp = i - 256;
-            StaticLiteralCodes[i].lq = 7;
+            StaticLiteralCodes[i].Bits = i - 256;
+            StaticLiteralCodes[i].Length = 7;
         }
 
         for (var i = 280; i <= 287; i++)
         {
             // The 8-bit codes here start at 192, which is 11000000, and follow on from the 7-bit
             // block.
-            StaticLiteralCodes[i].lp = 192 + i - 280;
-            StaticLiteralCodes[i].lq = 8;
+            StaticLiteralCodes[i].Bits = 192 + i - 280;
+            StaticLiteralCodes[i].Length = 8;
         }
 
         for (var i = 0; i <= 31; i++)
         {
-            StaticDistanceCodes[i].lp = i;
-            StaticDistanceCodes[i].lq = 5;
+            StaticDistanceCodes[i].Bits = i;
+            StaticDistanceCodes[i].Length = 5;
         }
 
         StaticTrees = BuildTrees(StaticLiteralCodes, StaticDistanceCodes);
@@ -122,23 +122,23 @@ sealed class DeflateHuffman
         var sum = 0;
         for (var i = 0; i < literalFrequencies.Length; i++)
         {
-            sum += literalFrequencies[i] * StaticLiteralCodes[i].lq;
+            sum += literalFrequencies[i] * StaticLiteralCodes[i].Length;
         }
 
         for (var i = 0; i < distanceFrequencies.Length; i++)
         {
-            sum += distanceFrequencies[i] * StaticDistanceCodes[i].lq;
+            sum += distanceFrequencies[i] * StaticDistanceCodes[i].Length;
         }
 
         return sum;
     }
 
-    internal static bj[] CodesFromLengths(int[] lengths)
+    internal static HuffmanCode[] CodesFromLengths(int[] lengths)
     {
-        var codes = new bj[lengths.Length];
+        var codes = new HuffmanCode[lengths.Length];
         for (var i = 0; i < lengths.Length; i++)
         {
-            codes[i].lq = lengths[i];
+            codes[i].Length = lengths[i];
         }
 
         AssignCanonicalCodes(codes);
@@ -150,22 +150,22 @@ sealed class DeflateHuffman
     /// For example, lengths {2,1,3,3} give nextCode[1]=0, nextCode[2]=2 and nextCode[3]=6, so the
     /// codes are 10, 0, 110 and 111.
     /// </summary>
-    internal static void AssignCanonicalCodes(bj[] codes)
+    internal static void AssignCanonicalCodes(HuffmanCode[] codes)
     {
         int[] nextCode = null;
-        var maxLength = codes[0].lq;
+        var maxLength = codes[0].Length;
         for (var i = 0; i < codes.Length; i++)
         {
-            if (maxLength < codes[i].lq)
+            if (maxLength < codes[i].Length)
             {
-                maxLength = codes[i].lq;
+                maxLength = codes[i].Length;
             }
         }
 
         var lengthCounts = new int[maxLength + 1];
         for (var i = 0; i < codes.Length; i++)
         {
-            lengthCounts[codes[i].lq] = lengthCounts[codes[i].lq] + 1;
+            lengthCounts[codes[i].Length] = lengthCounts[codes[i].Length] + 1;
         }
 
         nextCode = new int[maxLength + 1];
@@ -180,34 +180,34 @@ sealed class DeflateHuffman
 
         for (var j = 0; j < codes.Length; j++)
         {
-            var length = codes[j].lq;
+            var length = codes[j].Length;
             if (length != 0)
             {
-                codes[j].lp = nextCode[length];
+                codes[j].Bits = nextCode[length];
                 nextCode[length]++;
             }
         }
     }
 
-    internal static bl BuildTrees(bj[] literalCodes, bj[] distanceCodes)
+    internal static HuffmanTrees BuildTrees(HuffmanCode[] literalCodes, HuffmanCode[] distanceCodes)
     {
-        return new bl
+        return new HuffmanTrees
         {
-            lv = BuildTree(literalCodes),
-            lw = BuildTree(distanceCodes)
+            Literal = BuildTree(literalCodes),
+            Distance = BuildTree(distanceCodes)
         };
     }
 
     /// <summary>
     /// Symbols with length 0 are left out of the tree.
     /// </summary>
-    internal static bk BuildTree(bj[] codes)
+    internal static HuffmanNode BuildTree(HuffmanCode[] codes)
     {
         var entries = new CodeEntry[codes.Length];
         var count = 0;
         for (var i = 0; i < codes.Length; i++)
         {
-            if (codes[i].lq > 0)
+            if (codes[i].Length > 0)
             {
                 var entry = default(CodeEntry);
                 entry.Code = codes[i];
@@ -223,27 +223,27 @@ sealed class DeflateHuffman
     /// Entries reaching this node all share the first depth bits, equal to prefix. An entry whose
     /// length equals depth ends here as a leaf.
     /// </summary>
-    private static bk BuildNode(CodeEntry[] entries, int count, int prefix, int depth)
+    private static HuffmanNode BuildNode(CodeEntry[] entries, int count, int prefix, int depth)
     {
         var zeroBranch = new CodeEntry[count];
         var oneBranch = new CodeEntry[count];
         var zeroCount = 0;
         var oneCount = 0;
-        var node = new bk();
-        node.lr = false;
+        var node = new HuffmanNode();
+        node.IsLeaf = false;
         for (var i = 0; i < count; i++)
         {
             var entry = entries[i];
-            if (entry.Code.lq == depth && entry.Code.lp == prefix)
+            if (entry.Code.Length == depth && entry.Code.Bits == prefix)
             {
-                node.lr = true;
-                node.ls = entry.Symbol;
+                node.IsLeaf = true;
+                node.Symbol = entry.Symbol;
                 continue;
             }
 
-            // This picks the bit at this depth, counted from the most significant bit of a code lq
+            // This picks the bit at this depth, counted from the most significant bit of a code Length
             // bits long.
-            if (((entry.Code.lp >> (entry.Code.lq - depth - 1)) & 1) != 0)
+            if (((entry.Code.Bits >> (entry.Code.Length - depth - 1)) & 1) != 0)
             {
                 oneBranch[oneCount++] = entry;
             }
@@ -253,19 +253,19 @@ sealed class DeflateHuffman
             }
         }
 
-        if (node.lr)
+        if (node.IsLeaf)
         {
             return node;
         }
 
         if (zeroCount > 0)
         {
-            node.lt = BuildNode(zeroBranch, zeroCount, prefix << 1, depth + 1);
+            node.Zero = BuildNode(zeroBranch, zeroCount, prefix << 1, depth + 1);
         }
 
         if (oneCount > 0)
         {
-            node.lu = BuildNode(oneBranch, oneCount, (prefix << 1) | 1, depth + 1);
+            node.One = BuildNode(oneBranch, oneCount, (prefix << 1) | 1, depth + 1);
         }
 
         return node;
@@ -348,7 +348,7 @@ sealed class DeflateHuffman
     /// </summary>
     internal static int[] EncodeCodeLengths(int[] lengths, int offset, int count)
     {
-        var output = new bi();
+        var output = new CodeLengthSymbols();
         var position = 0;
         while (position < count)
         {
@@ -366,23 +366,23 @@ sealed class DeflateHuffman
                 {
                     if (run >= 1)
                     {
-                        output.ln(0);
+                        output.Add(0);
                     }
 
                     if (run >= 2)
                     {
-                        output.ln(0);
+                        output.Add(0);
                     }
                 }
                 else if (run < 11)
                 {
-                    output.ln(17);
-                    output.ln(run - 3);
+                    output.Add(17);
+                    output.Add(run - 3);
                 }
                 else
                 {
-                    output.ln(18);
-                    output.ln(run - 11);
+                    output.Add(18);
+                    output.Add(run - 11);
                 }
 
                 position += run;
@@ -392,7 +392,7 @@ sealed class DeflateHuffman
                 // The value is written once first, because symbol 16 only repeats the previous
                 // length.
                 var value = lengths[offset + position++];
-                output.ln(value);
+                output.Add(value);
                 var repeat = 0;
                 while (position + repeat < count && repeat < 6 && lengths[offset + position + repeat] == value)
                 {
@@ -403,14 +403,14 @@ sealed class DeflateHuffman
                 // the next iterations.
                 if (repeat >= 3)
                 {
-                    output.ln(16);
-                    output.ln(repeat - 3);
+                    output.Add(16);
+                    output.Add(repeat - 3);
                     position += repeat;
                 }
             }
         }
 
-        return output.lo();
+        return output.ToArray();
     }
 
     public DeflateHuffman()
@@ -563,7 +563,7 @@ sealed class DeflateHuffman
 
     private struct CodeEntry
     {
-        internal bj Code;
+        internal HuffmanCode Code;
 
         internal ushort Symbol;
     }
