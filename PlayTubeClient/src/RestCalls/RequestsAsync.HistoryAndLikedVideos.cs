@@ -37,13 +37,13 @@ namespace PlayTubeClient.RestCalls
 					// state on each call.
 					var post = new List<KeyValuePair<string, string>>
 					{
-						new KeyValuePair<string, string>(""+RestApiKeys.Instance.UserId+"", Client.UserId),
-						new KeyValuePair<string, string>("" + RestApiKeys.Instance.AccessToken + "", Current.AccessToken),
+						new KeyValuePair<string, string>(RestApiKeys.Instance.UserId, Client.UserId),
+						new KeyValuePair<string, string>(RestApiKeys.Instance.AccessToken, Current.AccessToken),
 
-						new KeyValuePair<string, string>("" + RestApiKeys.Instance.ServerKey + "", Client.ServerKey),
+						new KeyValuePair<string, string>(RestApiKeys.Instance.ServerKey, Client.ServerKey),
 					};
 					if (!string.IsNullOrEmpty(id))
-						post.Add(new KeyValuePair<string, string>("" + RestApiKeys.Instance.VideoId + "",
+						post.Add(new KeyValuePair<string, string>(RestApiKeys.Instance.VideoId,
 							id));
 
 					var formContent = new FormUrlEncodedContent(post);
@@ -64,8 +64,8 @@ namespace PlayTubeClient.RestCalls
 
 					// Any status other than the success value is treated as an error body and
 					// returned with code 400.
-					var keyValues = JsonConvert.DeserializeObject<ErrorObject>(result);
-					return (400, keyValues);
+					var error = JsonConvert.DeserializeObject<ErrorObject>(result);
+					return (400, error);
 				}
 				catch (Exception e)
 				{
@@ -92,14 +92,14 @@ namespace PlayTubeClient.RestCalls
 
 					var post = new FormUrlEncodedContent(new[]
 					 {
-						new KeyValuePair<string, string>("" + RestApiKeys.Instance.UserId + "", Client.UserId),
-						new KeyValuePair<string, string>("" + RestApiKeys.Instance.AccessToken + "", Current.AccessToken),
+						new KeyValuePair<string, string>(RestApiKeys.Instance.UserId, Client.UserId),
+						new KeyValuePair<string, string>(RestApiKeys.Instance.AccessToken, Current.AccessToken),
 
 
-						new KeyValuePair<string, string>("" +RestApiKeys.Instance.Limit+"", limit),
-						new KeyValuePair<string, string>("" +RestApiKeys.Instance.Offset+"", offset),
+						new KeyValuePair<string, string>(RestApiKeys.Instance.Limit, limit),
+						new KeyValuePair<string, string>(RestApiKeys.Instance.Offset, offset),
 
-						new KeyValuePair<string, string>("" + RestApiKeys.Instance.ServerKey + "", Client.ServerKey),
+						new KeyValuePair<string, string>(RestApiKeys.Instance.ServerKey, Client.ServerKey),
 					});
 					var response = await RestHttp.MainClient.PostAsync(Urls.ApiGetLikedVideos, post);
 					var result = await response.Content.ReadAsStringAsync();
@@ -115,8 +115,8 @@ namespace PlayTubeClient.RestCalls
 						return (200, data);
 					}
 
-					var keyValues = JsonConvert.DeserializeObject<ErrorObject>(result);
-					return (400, keyValues);
+					var error = JsonConvert.DeserializeObject<ErrorObject>(result);
+					return (400, error);
 				}
 				catch (Exception e)
 				{
