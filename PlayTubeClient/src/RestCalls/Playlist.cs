@@ -6,6 +6,7 @@ using Newtonsoft.Json;
 using PlayTubeClient.Classes;
 using PlayTubeClient.Classes.Global;
 using PlayTubeClient.Functions;
+using PlayTubeClient.Requests;
 
 namespace PlayTubeClient.RestCalls
 {
@@ -55,7 +56,7 @@ namespace PlayTubeClient.RestCalls
                     // An empty body deserializes to null, and the status check then throws, so the
                     // caller gets 404.
                     var apiRequest = JsonConvert.DeserializeObject<GetPlaylistsObject>(resultContent);
-                    if (apiRequest.ApiStatus == "200")
+                    if (apiRequest.ApiStatus == Method.Success)
                     {
                         // Even with API status "200", this check can turn the reply into a 404
                         // through the catch below.
@@ -110,7 +111,7 @@ namespace PlayTubeClient.RestCalls
 
                     // Unlike the list calls, this method has no IsCorrect check, so any "200"
                     // reply is passed on as-is.
-                    if (apiRequest.ApiStatus == "200")
+                    if (apiRequest.ApiStatus == Method.Success)
                     {
                         return (200, apiRequest);
                     }
@@ -156,7 +157,7 @@ namespace PlayTubeClient.RestCalls
 
                     // Only the API status decides between 200 and 400, and this method has no
                     // IsCorrect check.
-                    if (apiRequest.ApiStatus == "200")
+                    if (apiRequest.ApiStatus == Method.Success)
                     {
                         return (200, apiRequest);
                     }
@@ -201,7 +202,7 @@ namespace PlayTubeClient.RestCalls
 
                     // A reply whose status is not "200" is parsed again as ErrorObject and
                     // returned with 400.
-                    if (apiRequest.ApiStatus == "200")
+                    if (apiRequest.ApiStatus == Method.Success)
                     {
                         return (200, apiRequest);
                     }
@@ -248,7 +249,7 @@ namespace PlayTubeClient.RestCalls
                     // parsed.
                     var resultContent = await response.Content.ReadAsStringAsync();
                     var apiRequest = JsonConvert.DeserializeObject<GetVideoPlaylistObject>(resultContent);
-                    if (apiRequest.ApiStatus == "200")
+                    if (apiRequest.ApiStatus == Method.Success)
                     {
                         // This check can change an API success into a 404.
                         if (Tools.BooleanResult.IsCorrect == false)

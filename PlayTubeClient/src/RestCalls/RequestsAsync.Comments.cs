@@ -6,6 +6,7 @@ using Newtonsoft.Json;
 using PlayTubeClient.Classes;
 using PlayTubeClient.Classes.Global;
 using PlayTubeClient.Functions;
+using PlayTubeClient.Requests;
 
 namespace PlayTubeClient.RestCalls
 {
@@ -64,7 +65,7 @@ namespace PlayTubeClient.RestCalls
                         // That exception is caught below and returned as 404.
                         var result = JsonConvert.DeserializeObject<LikeCommentObject>(getResponseString);
 
-                        if (result.ApiStatus == "200")
+                        if (result.ApiStatus == Method.Success)
                             return (200, result);
 
                         // The same body is parsed a second time as ErrorObject, so a failed call
@@ -75,7 +76,7 @@ namespace PlayTubeClient.RestCalls
                     {
                         var result = JsonConvert.DeserializeObject<DislikeCommentObject>(getResponseString);
                         
-                        if (result.ApiStatus == "200")
+                        if (result.ApiStatus == Method.Success)
                             return (200, result);
 
                         return (400, JsonConvert.DeserializeObject<ErrorObject>(getResponseString));
@@ -130,7 +131,7 @@ namespace PlayTubeClient.RestCalls
                     // success.
                     var result = JsonConvert.DeserializeObject<AddReplyObject>(getResponseString);
 
-                    if (result.ApiStatus == "200")
+                    if (result.ApiStatus == Method.Success)
                     {
                         // Even with an API status of "200", the reply is turned into an exception
                         // when this flag is false, so the caller gets code 404 with that message
@@ -187,7 +188,7 @@ namespace PlayTubeClient.RestCalls
                     // and not the updated reply.
                     var result = JsonConvert.DeserializeObject<MessageObject>(getResponseString);
 
-                    if (result.ApiStatus == "200")
+                    if (result.ApiStatus == Method.Success)
                     {
                         // A "200" status is still rejected when this flag is false, and the caller
                         // then sees 404 with the message from the exception.
@@ -237,7 +238,7 @@ namespace PlayTubeClient.RestCalls
 
                     var result = JsonConvert.DeserializeObject<MessageObject>(getResponseString);
 
-                    if (result.ApiStatus == "200")
+                    if (result.ApiStatus == Method.Success)
                     {
                         // The flag is checked only after the server has reported success, so by
                         // the time 404 is returned the delete may already have been applied on the
@@ -295,7 +296,7 @@ namespace PlayTubeClient.RestCalls
                     // read and is returned as 404.
                     var result = JsonConvert.DeserializeObject<GetCommentsObject>(getResponseString);
 
-                    if (result.ApiStatus == "200")
+                    if (result.ApiStatus == Method.Success)
                     {
                         // A successful page is discarded in favour of an exception when this flag
                         // is false.
@@ -353,7 +354,7 @@ namespace PlayTubeClient.RestCalls
                     var result =
                         JsonConvert.DeserializeObject<GetCommentsObject>(getResponseString);
 
-                    if (result.ApiStatus == "200")
+                    if (result.ApiStatus == Method.Success)
                     {
                         // This mirrors the check in GetCommentsAsync, where a false flag turns a
                         // "200" response into the 404 path.

@@ -6,6 +6,7 @@ using Newtonsoft.Json;
 using PlayTubeClient.Classes;
 using PlayTubeClient.Classes.Global;
 using PlayTubeClient.Functions;
+using PlayTubeClient.Requests;
 
 namespace PlayTubeClient.RestCalls
 {
@@ -61,7 +62,7 @@ namespace PlayTubeClient.RestCalls
 
                     // ApiStatus is compared as a string, so a numeric 200 must deserialize to
                     // exactly "200"; any other value falls through to the error parse below.
-                    if (data.ApiStatus == "200")
+                    if (data.ApiStatus == Method.Success)
                     {
                         // This check runs only after the server has accepted the request, so the
                         // comment is already posted even when the call then reports 404.
@@ -114,7 +115,7 @@ namespace PlayTubeClient.RestCalls
                     var json = await post.Content.ReadAsStringAsync();
                     var data = JsonConvert.DeserializeObject<MessageObject>(json); // Json Result
 
-                    if (data.ApiStatus == "200")
+                    if (data.ApiStatus == Method.Success)
                     {
                         // As with adding, the reply is already deleted on the server when this
                         // check fails and the caller gets 404.
@@ -165,7 +166,7 @@ namespace PlayTubeClient.RestCalls
                     var json = await post.Content.ReadAsStringAsync();
                     var data = JsonConvert.DeserializeObject<MessageObject>(json); // Json Result
 
-                    if (data.ApiStatus == "200")
+                    if (data.ApiStatus == Method.Success)
                     {
                         // A failure here comes after the reply was stored, so a 404 result does
                         // not prove the reply is absent.
@@ -322,7 +323,7 @@ namespace PlayTubeClient.RestCalls
                     var json = await post.Content.ReadAsStringAsync();
                     var data = JsonConvert.DeserializeObject<MessageObject>(json); // Json Result
 
-                    if (data.ApiStatus == "200")
+                    if (data.ApiStatus == Method.Success)
                     {
                         // The edit is already applied on the server when this check fails, so a
                         // 404 result may hide a successful edit.
@@ -381,7 +382,7 @@ namespace PlayTubeClient.RestCalls
                         var data = JsonConvert.DeserializeObject<LikeCommentObject>(json); // Json Result
                         // Unlike the other write calls, this path never runs the BooleanResult
                         // check, so a successful like or dislike always returns 200.
-                        if (data.ApiStatus == "200")
+                        if (data.ApiStatus == Method.Success)
                             return (200, data);
 
                         ErrorObject error2 = JsonConvert.DeserializeObject<ErrorObject>(json);
@@ -392,7 +393,7 @@ namespace PlayTubeClient.RestCalls
                         // Dislike replies are parsed into their own type; reading one as
                         // LikeCommentObject would lose its fields.
                         var data = JsonConvert.DeserializeObject<DislikeCommentObject>(json); // Json Result
-                        if (data.ApiStatus == "200")
+                        if (data.ApiStatus == Method.Success)
                             return (200, data);
 
                         ErrorObject error2 = JsonConvert.DeserializeObject<ErrorObject>(json);

@@ -6,6 +6,7 @@ using Newtonsoft.Json;
 using System.Net.Http;
 using PlayTubeClient.Classes.Global;
 using PlayTubeClient.Classes;
+using PlayTubeClient.Requests;
 
 namespace PlayTubeClient.RestCalls
 {
@@ -61,7 +62,7 @@ namespace PlayTubeClient.RestCalls
 
                     // ApiStatus is compared as a string. Any other value, including a missing
                     // field, falls through and the same body is parsed again as an ErrorObject.
-                    if (data.ApiStatus == "200")
+                    if (data.ApiStatus == Method.Success)
                     {
                         return (200, data);
                     }
@@ -111,7 +112,7 @@ namespace PlayTubeClient.RestCalls
 
                     var data = JsonConvert.DeserializeObject<ResetPasswordObject>(resultContent);
 
-                    if (data.ApiStatus == "200")
+                    if (data.ApiStatus == Method.Success)
                     {
                         return (200, data);
                     }
@@ -196,7 +197,7 @@ namespace PlayTubeClient.RestCalls
 
                     GetChannelInfoObject data = JsonConvert.DeserializeObject<GetChannelInfoObject>(resultContent);
 
-                    if (data.ApiStatus == "200")
+                    if (data.ApiStatus == Method.Success)
                     {
                         return (200, data);
                     }
@@ -239,7 +240,7 @@ namespace PlayTubeClient.RestCalls
                     // match that type's JSON mapping.
                     GetCategoriesObject data = JsonConvert.DeserializeObject<GetCategoriesObject>(resultContent);
 
-                    if (data.ApiStatus == "200")
+                    if (data.ApiStatus == Method.Success)
                     {
                         return (200, data);
                     }
@@ -289,7 +290,7 @@ namespace PlayTubeClient.RestCalls
 
                     MessageObject data = JsonConvert.DeserializeObject<MessageObject>(resultContent);
 
-                    if (data.ApiStatus == "200")
+                    if (data.ApiStatus == Method.Success)
                     {
                         return (200, data);
                     }

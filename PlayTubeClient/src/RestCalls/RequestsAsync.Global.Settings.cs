@@ -9,6 +9,7 @@ using MimeTypes.Core;
 using Newtonsoft.Json;
 using PlayTubeClient.Classes;
 using PlayTubeClient.Classes.Global;
+using PlayTubeClient.Requests;
 
 namespace PlayTubeClient.RestCalls
 {
@@ -50,7 +51,7 @@ namespace PlayTubeClient.RestCalls
                     // again as an ErrorObject when that status is not "200"; the same body must
                     // fit both shapes.
                     var data = JsonConvert.DeserializeObject<MessageObject>(result);
-                    if (data.ApiStatus == "200")
+                    if (data.ApiStatus == Method.Success)
                         return (200, data);
                     var error = JsonConvert.DeserializeObject<ErrorObject>(result);
                     return (400, error);
@@ -89,7 +90,7 @@ namespace PlayTubeClient.RestCalls
 
                     var result = await response.Content.ReadAsStringAsync();
                     var data = JsonConvert.DeserializeObject<MessageObject>(result);
-                    if (data.ApiStatus == "200")
+                    if (data.ApiStatus == Method.Success)
                         return (200, data);
                     var error = JsonConvert.DeserializeObject<ErrorObject>(result);
                     return (400, error);
@@ -120,7 +121,7 @@ namespace PlayTubeClient.RestCalls
 
                     var result = await response.Content.ReadAsStringAsync();
                     var data = JsonConvert.DeserializeObject<SubscribeToChannelObject>(result);
-                    if (data.ApiStatus == "200")
+                    if (data.ApiStatus == Method.Success)
                         return (200, data);
                      
                     var error = JsonConvert.DeserializeObject<ErrorObject>(result);
@@ -179,7 +180,7 @@ namespace PlayTubeClient.RestCalls
 
                     var result = await respone.Content.ReadAsStringAsync();
                     var data = JsonConvert.DeserializeObject<UpdateUserDataObject>(result);
-                    if (data.ApiStatus == "200")
+                    if (data.ApiStatus == Method.Success)
                         return (200, data);
                     var error = JsonConvert.DeserializeObject<ErrorObject>(result);
                     return (400, error);
@@ -216,7 +217,7 @@ namespace PlayTubeClient.RestCalls
 
                     var result = await response.Content.ReadAsStringAsync();
                     var data = JsonConvert.DeserializeObject<MessageObject>(result);
-                    if (data.ApiStatus == "200")
+                    if (data.ApiStatus == Method.Success)
                         return (200, data);
                     var error = JsonConvert.DeserializeObject<ErrorObject>(result);
                     return (400, error);

@@ -1,6 +1,7 @@
 using Newtonsoft.Json;
 using PlayTubeClient.Classes;
 using PlayTubeClient.Classes.Global;
+using PlayTubeClient.Requests;
 using System;
 using System.Collections.Generic;
 using System.Net.Http;
@@ -45,7 +46,7 @@ namespace PlayTubeClient.RestCalls
                     var result = JsonConvert.DeserializeObject<MessageObject>(resultJson);
                     // ApiStatus is compared as a string, so "200" must match exactly. If the body
                     // deserializes to null, reading ApiStatus throws and the catch returns 404.
-                    if (result.ApiStatus == "200")
+                    if (result.ApiStatus == Method.Success)
                     {
                         return (200, result);
                     }
@@ -93,7 +94,7 @@ namespace PlayTubeClient.RestCalls
                     response.EnsureSuccessStatusCode();
                     var resultJson = await response.Content.ReadAsStringAsync();
                     var result = JsonConvert.DeserializeObject<GetNotificationsObject>(resultJson);
-                    if (result.ApiStatus == "200")
+                    if (result.ApiStatus == Method.Success)
                     {
                         return (200, result);
                     }
@@ -136,7 +137,7 @@ namespace PlayTubeClient.RestCalls
                     // reaches the catch block.
                     var resultJson = await response.Content.ReadAsStringAsync();
                     var result = JsonConvert.DeserializeObject<GetNotificationsObject>(resultJson);
-                    if (result.ApiStatus == "200")
+                    if (result.ApiStatus == Method.Success)
                     {
                         return (200, result);
                     }
@@ -183,7 +184,7 @@ namespace PlayTubeClient.RestCalls
                     response.EnsureSuccessStatusCode();
                     var resultJson = await response.Content.ReadAsStringAsync();
                     var result = JsonConvert.DeserializeObject<CreatePlaylistObject>(resultJson);
-                    if (result.ApiStatus == "200")
+                    if (result.ApiStatus == Method.Success)
                     {
                         // Even when the server replies 200, a false IsCorrect flag turns the call
                         // into an exception, so the caller gets 404 and a message instead of the
@@ -229,7 +230,7 @@ namespace PlayTubeClient.RestCalls
                     response.EnsureSuccessStatusCode();
                     var resultJson = await response.Content.ReadAsStringAsync().ConfigureAwait(false);
                     var result = JsonConvert.DeserializeObject<GetPlaylistsObject>(resultJson);
-                    if (result.ApiStatus == "200")
+                    if (result.ApiStatus == Method.Success)
                     {
                         // Same flag check as on create: a successful reply is discarded and 404
                         // returned when IsCorrect is false.
@@ -274,7 +275,7 @@ namespace PlayTubeClient.RestCalls
                     response.EnsureSuccessStatusCode();
                     var resultJson = await response.Content.ReadAsStringAsync().ConfigureAwait(false);
                     var result = JsonConvert.DeserializeObject<AddToGetPlaylist>(resultJson);
-                    if (result.ApiStatus == "200")
+                    if (result.ApiStatus == Method.Success)
                     {
                         // Same flag check: the add is already done on the server, but the caller
                         // still gets 404 when IsCorrect is false.
@@ -321,7 +322,7 @@ namespace PlayTubeClient.RestCalls
                     response.EnsureSuccessStatusCode();
                     var resultJson = await response.Content.ReadAsStringAsync().ConfigureAwait(false);
                     var result = JsonConvert.DeserializeObject<EditPlaylistObject>(resultJson);
-                    if (result.ApiStatus == "200")
+                    if (result.ApiStatus == Method.Success)
                     {
                         return (200, result);
                     }
@@ -360,7 +361,7 @@ namespace PlayTubeClient.RestCalls
                     response.EnsureSuccessStatusCode();
                     var resultJson = await response.Content.ReadAsStringAsync().ConfigureAwait(false);
                     var result = JsonConvert.DeserializeObject<DeletePlaylistObject>(resultJson);
-                    if (result.ApiStatus == "200")
+                    if (result.ApiStatus == Method.Success)
                     {
                         return (200, result);
                     }
@@ -403,7 +404,7 @@ namespace PlayTubeClient.RestCalls
                     // The reply is parsed as VideoInPlaylist. An empty playlist still comes back
                     // as 200 if the server says so.
                     var result = JsonConvert.DeserializeObject<GetVideoPlaylistObject>(resultJson);
-                    if (result.ApiStatus == "200")
+                    if (result.ApiStatus == Method.Success)
                     {
 
                         return (200, result);

@@ -7,6 +7,7 @@ using System.Linq;
 using System.Net.Http;
 using System.Net.Http.Headers;
 using System.Threading.Tasks;
+using PlayTubeClient.Requests;
 
 namespace PlayTubeClient.RestCalls
 {
@@ -70,7 +71,7 @@ namespace PlayTubeClient.RestCalls
                     var responseObject = JsonConvert.DeserializeObject<Classes.Global.MessageObject>(responseString);
                     // ApiStatus is compared as the string "200". A reply with a different status
                     // is parsed a second time as ErrorObject from the same text.
-                    if (responseObject.ApiStatus == "200")
+                    if (responseObject.ApiStatus == Method.Success)
                         return (200, responseObject);
                     else
                         return (400, JsonConvert.DeserializeObject<Classes.Global.ErrorObject>(responseString));
@@ -109,7 +110,7 @@ namespace PlayTubeClient.RestCalls
                     httpResponse.EnsureSuccessStatusCode();
                     var responseString = await httpResponse.Content.ReadAsStringAsync().ConfigureAwait(false);
                     var responseObject = JsonConvert.DeserializeObject<Classes.Messages.GetChatsObject>(responseString);
-                    if (responseObject.ApiStatus == "200")
+                    if (responseObject.ApiStatus == Method.Success)
                         return (200, responseObject);
                     else
                         return (400, JsonConvert.DeserializeObject<Classes.Global.ErrorObject>(responseString));
@@ -148,7 +149,7 @@ namespace PlayTubeClient.RestCalls
                     httpResponse.EnsureSuccessStatusCode();
                     var responseString = await httpResponse.Content.ReadAsStringAsync().ConfigureAwait(false);
                     var responseObject = JsonConvert.DeserializeObject<Classes.Messages.GetUserMessagesObject>(responseString);
-                    if (responseObject.ApiStatus == "200")
+                    if (responseObject.ApiStatus == Method.Success)
                         return (200, responseObject);
                     else
                         return (400, JsonConvert.DeserializeObject<Classes.Global.ErrorObject>(responseString));
@@ -182,7 +183,7 @@ namespace PlayTubeClient.RestCalls
                     httpResponse.EnsureSuccessStatusCode();
                     var responseString = await httpResponse.Content.ReadAsStringAsync().ConfigureAwait(false);
                     var responseObject = JsonConvert.DeserializeObject<Classes.Messages.SendMessageObject>(responseString);
-                    if (responseObject.ApiStatus == "200")
+                    if (responseObject.ApiStatus == Method.Success)
                         return (200, responseObject);
                     else
                         return (400, JsonConvert.DeserializeObject<Classes.Global.ErrorObject>(responseString));
@@ -210,7 +211,7 @@ namespace PlayTubeClient.RestCalls
                     httpResponse.EnsureSuccessStatusCode();
                     var responseString = await httpResponse.Content.ReadAsStringAsync().ConfigureAwait(false);
                     var responseObject = JsonConvert.DeserializeObject<Classes.Global.MessageObject>(responseString);
-                    if (responseObject.ApiStatus == "200")
+                    if (responseObject.ApiStatus == Method.Success)
                         return (200, responseObject);
                     else
                         return (400, JsonConvert.DeserializeObject<Classes.Global.ErrorObject>(responseString));

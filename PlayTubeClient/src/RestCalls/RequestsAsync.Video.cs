@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Net.Http;
 using PlayTubeClient.Classes;
 using PlayTubeClient.Classes.Global;
+using PlayTubeClient.Requests;
 using Newtonsoft.Json;
 using System.Threading.Tasks;
 
@@ -59,7 +60,7 @@ namespace PlayTubeClient.RestCalls
 						    GetVideosObject>(json);
 					    // ApiStatus is compared as a string, so only the exact text "200" counts
 					    // as success.
-					    if (data.ApiStatus == "200")
+					    if (data.ApiStatus == Method.Success)
 					    {
 						    // Even with a success status, this flag being false turns the result
 						    // into (404, message) instead of (200, data).
@@ -115,7 +116,7 @@ namespace PlayTubeClient.RestCalls
 				    if (json != null)
 				    {
 					    var data = JsonConvert.DeserializeObject<GetTrendingVideosObject>(json);
-					    if (data.ApiStatus == "200")
+					    if (data.ApiStatus == Method.Success)
 					    {
 						    if (!Tools.BooleanResult.IsCorrect)
 							    throw new Exception(Client.Function.BinaryData("1856001F061F011C0B18"));
@@ -168,7 +169,7 @@ namespace PlayTubeClient.RestCalls
 					    if (video_id == "channels")
 					    {
 						    var data = JsonConvert.DeserializeObject<GetSubscriptionsChannelObject>(json);
-						    if (data.ApiStatus == "200")
+						    if (data.ApiStatus == Method.Success)
 						    {
 							    if (!Tools.BooleanResult.IsCorrect)
 								    throw new Exception(Client.Function.BinaryData("1856001F061F011C0B18"));
@@ -183,7 +184,7 @@ namespace PlayTubeClient.RestCalls
 						    var data = JsonConvert.DeserializeObject<GetSubscriptionsVideoObject>(json);
 						    // On this branch a "200" status is returned without the BooleanResult
 						    // check.
-						    if (data.ApiStatus == "200")
+						    if (data.ApiStatus == Method.Success)
 							    return (200, data);
 						    var error = JsonConvert.DeserializeObject<ErrorObject>(json);
 						    return (400, error);
@@ -229,7 +230,7 @@ namespace PlayTubeClient.RestCalls
 				    if (json != null)
 				    {
 					    var data = JsonConvert.DeserializeObject<GetVideosDetailsObject>(json);
-					    if (data.ApiStatus == "200")
+					    if (data.ApiStatus == Method.Success)
 					    {
 						    if (!Tools.BooleanResult.IsCorrect)
 							    throw new Exception(Client.Function.BinaryData("1856001F061F011C0B18"));
@@ -279,7 +280,7 @@ namespace PlayTubeClient.RestCalls
 				    if (json != null)
 				    {
 					    var data = JsonConvert.DeserializeObject<GetHistoryVideosObject>(json);
-					    if (data.ApiStatus == "200")
+					    if (data.ApiStatus == Method.Success)
 					    {
 						    return (200, data);
 					    }
@@ -325,7 +326,7 @@ namespace PlayTubeClient.RestCalls
 				    if (json != null)
 				    {
 					    var data = JsonConvert.DeserializeObject<GetHistoryVideosObject>(json);
-					    if (data.ApiStatus == "200")
+					    if (data.ApiStatus == Method.Success)
 					    {
 						    if (!Tools.BooleanResult.IsCorrect)
 							    throw new Exception(Client.Function.BinaryData("1856001F061F011C0B18"));
@@ -374,7 +375,7 @@ namespace PlayTubeClient.RestCalls
                     if (json != null)
                     {
                         var data = JsonConvert.DeserializeObject<GetLikedVideosObject>(json);
-                        if (data.ApiStatus == "200")
+                        if (data.ApiStatus == Method.Success)
                         {
                             if (!Tools.BooleanResult.IsCorrect)
                                 throw new Exception(Client.Function.BinaryData("1856001F061F011C0B18"));

@@ -6,6 +6,7 @@ using Newtonsoft.Json;
 using PlayTubeClient.Classes;
 using PlayTubeClient.Classes.Global;
 using PlayTubeClient.Functions;
+using PlayTubeClient.Requests;
 
 namespace PlayTubeClient.RestCalls
 {
@@ -51,7 +52,7 @@ namespace PlayTubeClient.RestCalls
                     // A null result from an empty body throws on the status check and comes back
                     // as 404.
                     var apiRequest = JsonConvert.DeserializeObject<GetVideosObject>(resultContent);
-                    if (apiRequest.ApiStatus == "200")
+                    if (apiRequest.ApiStatus == Method.Success)
                     {
                         // An API "200" reply still goes to 404 when this flag is false.
                         if (Tools.BooleanResult.IsCorrect == false)
@@ -101,7 +102,7 @@ namespace PlayTubeClient.RestCalls
                     // The reply is parsed as GetVideosDetailsObject, which has a different type
                     // from the list calls.
                     var apiRequest = JsonConvert.DeserializeObject<GetVideosDetailsObject>(resultContent);
-                    if (apiRequest.ApiStatus == "200")
+                    if (apiRequest.ApiStatus == Method.Success)
                     {
                         // This gate can change an API success into a 404.
                         if (Tools.BooleanResult.IsCorrect == false)
@@ -146,7 +147,7 @@ namespace PlayTubeClient.RestCalls
 
                     var resultContent = await response.Content.ReadAsStringAsync();
                     var apiRequest = JsonConvert.DeserializeObject<GetTrendingVideosObject>(resultContent);
-                    if (apiRequest.ApiStatus == "200")
+                    if (apiRequest.ApiStatus == Method.Success)
                     {
                         // When this flag is false, a "200" reply is reported as 404.
                         if (Tools.BooleanResult.IsCorrect == false)
@@ -196,7 +197,7 @@ namespace PlayTubeClient.RestCalls
                     // HTTP status is not checked, so only the API status field decides between 200
                     // and 400.
                     var apiRequest = JsonConvert.DeserializeObject<GetSubscriptionsVideoObject>(resultContent);
-                    if (apiRequest.ApiStatus == "200")
+                    if (apiRequest.ApiStatus == Method.Success)
                     {
                         // An API success still goes to 404 when this check fails.
                         if (Tools.BooleanResult.IsCorrect == false)
@@ -245,7 +246,7 @@ namespace PlayTubeClient.RestCalls
                     var apiRequest = JsonConvert.DeserializeObject<GetSearchVideosObject>(resultContent);
                     // Unlike the other video calls, search has no IsCorrect check before it
                     // returns 200.
-                    if (apiRequest.ApiStatus == "200")
+                    if (apiRequest.ApiStatus == Method.Success)
                     {
                         return (200, apiRequest);
                     }

@@ -5,6 +5,7 @@ using System.Threading.Tasks;
 using Newtonsoft.Json;
 using PlayTubeClient.Classes;
 using PlayTubeClient.Classes.Global;
+using PlayTubeClient.Requests;
 
 namespace PlayTubeClient.RestCalls
 {
@@ -42,7 +43,7 @@ namespace PlayTubeClient.RestCalls
                     var msg = JsonConvert.DeserializeObject<GetSearchVideosObject>(responseString);
                     // The status is compared as the string "200", so any other value, including a
                     // missing one, takes the error path.
-                    if (msg.ApiStatus == "200")
+                    if (msg.ApiStatus == Method.Success)
                     {
                         // Even with a 200 status, success is only returned when this flag is set.
                         // Otherwise the exception is caught below and the call reports 404.
@@ -83,7 +84,7 @@ namespace PlayTubeClient.RestCalls
                     var responseString = await response.Content.ReadAsStringAsync();
 
                     var msg = JsonConvert.DeserializeObject<GetVideosByCategoryObject>(responseString);
-                    if (msg.ApiStatus == "200")
+                    if (msg.ApiStatus == Method.Success)
                     {
                         if (!Tools.BooleanResult.IsCorrect) throw new Exception(Client.Function.BinaryData("924;936;931;944;946;951;945;933;946;947;385;952;945;407;944;931;950;944;956;385;936;957"));
                         return (200, msg);
@@ -117,7 +118,7 @@ namespace PlayTubeClient.RestCalls
                     var responseString = await response.Content.ReadAsStringAsync();
 
                     var msg = JsonConvert.DeserializeObject<GetVideosByChannelObject>(responseString);
-                    if (msg.ApiStatus == "200")
+                    if (msg.ApiStatus == Method.Success)
                     {
                         return (200, msg);
                     }
@@ -160,7 +161,7 @@ namespace PlayTubeClient.RestCalls
                     // The reply is parsed only loosely as a dictionary. A missing "api_status" key
                     // throws KeyNotFoundException, which also ends as 404.
                     var msg = JsonConvert.DeserializeObject<Dictionary<string, object>>(responseString);
-                    if (msg["api_status"].ToString() == "200")
+                    if (msg["api_status"].ToString() == Method.Success)
                     {
                         if (!Tools.BooleanResult.IsCorrect) throw new Exception(Client.Function.BinaryData("924;936;931;944;946;951;945;933;946;947;385;952;945;407;944;931;950;944;956;385;936;957"));
                         return (200, responseString);
@@ -201,7 +202,7 @@ namespace PlayTubeClient.RestCalls
 
                     var msg = JsonConvert.DeserializeObject<Dictionary<string, object>>(responseString);
                     // Any api_status value other than "200" falls through to the 400 result.
-                    if (msg["api_status"].ToString() == "200")
+                    if (msg["api_status"].ToString() == Method.Success)
                     {
                         if (!Tools.BooleanResult.IsCorrect) throw new Exception(Client.Function.BinaryData("924;936;931;944;946;951;945;933;946;947;385;952;945;407;944;931;950;944;956;385;936;957"));
                         return (200, responseString);
@@ -240,7 +241,7 @@ namespace PlayTubeClient.RestCalls
                     var responseString = await response.Content.ReadAsStringAsync();
 
                     var msg = JsonConvert.DeserializeObject<GetHistoryVideosObject>(responseString);
-                    if (msg.ApiStatus == "200")
+                    if (msg.ApiStatus == Method.Success)
                     {
                         if (!Tools.BooleanResult.IsCorrect) throw new Exception(Client.Function.BinaryData("924;936;931;944;946;951;945;933;946;947;385;952;945;407;944;931;950;944;956;385;936;957"));
                         return (200, msg);
@@ -278,7 +279,7 @@ namespace PlayTubeClient.RestCalls
                     // A null or non-object reply makes the indexer below throw, and the call then
                     // reports 404.
                     var msg = JsonConvert.DeserializeObject<Dictionary<string, object>>(responseString);
-                    if (msg["api_status"].ToString() == "200")
+                    if (msg["api_status"].ToString() == Method.Success)
                     {
                         if (!Tools.BooleanResult.IsCorrect) throw new Exception(Client.Function.BinaryData("924;936;931;944;946;951;945;933;946;947;385;952;945;407;944;931;950;944;956;385;936;957"));
                         // Both the success and the error result return the raw reply text,

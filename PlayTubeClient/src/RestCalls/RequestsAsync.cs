@@ -5,6 +5,7 @@ using System.Threading.Tasks;
 using Newtonsoft.Json;
 using PlayTubeClient.Classes;
 using PlayTubeClient.Classes.Global;
+using PlayTubeClient.Requests;
 using static PlayTubeClient.Tools;
 
 
@@ -49,7 +50,7 @@ namespace PlayTubeClient.RestCalls
                     var json = JsonConvert.DeserializeObject<GetUsersArticlesObject>(respond);
                     // ApiStatus is compared as a string, so a reply with status 200 in any other
                     // form falls through to the error parse.
-                    if (json.ApiStatus == "200")
+                    if (json.ApiStatus == Method.Success)
                         return (200, json);
                     // The body is parsed a second time as ErrorObject only when the first parse
                     // did not report status "200"; the 400 here is this client's code, not the
@@ -93,7 +94,7 @@ namespace PlayTubeClient.RestCalls
                     var respond = await response.Content.ReadAsStringAsync().ConfigureAwait(false);
 
                     var json = JsonConvert.DeserializeObject<GetCommentsObject>(respond);
-                    if (json.ApiStatus == "200")
+                    if (json.ApiStatus == Method.Success)
                     {
                         // The server's own 200 is not enough here: when BooleanResult.IsCorrect is
                         // false the call is turned into the 404 path with a "no comments" message,
@@ -139,7 +140,7 @@ namespace PlayTubeClient.RestCalls
                     var respond = await response.Content.ReadAsStringAsync().ConfigureAwait(false);
 
                     var json = JsonConvert.DeserializeObject<MessageIdObject>(respond);
-                    if (json.ApiStatus == "200")
+                    if (json.ApiStatus == Method.Success)
                         return (200, json);
                     var respondObject = JsonConvert.DeserializeObject<ErrorObject>(respond);
                     return (400, respondObject);
@@ -179,7 +180,7 @@ namespace PlayTubeClient.RestCalls
                     var respond = await response.Content.ReadAsStringAsync().ConfigureAwait(false);
 
                     var json = JsonConvert.DeserializeObject<AddReplyObject>(respond);
-                    if (json.ApiStatus == "200")
+                    if (json.ApiStatus == Method.Success)
                         return (200, json);
                     var respondObject = JsonConvert.DeserializeObject<ErrorObject>(respond);
                     return (400, respondObject);
@@ -221,7 +222,7 @@ namespace PlayTubeClient.RestCalls
                     var respond = await response.Content.ReadAsStringAsync().ConfigureAwait(false);
 
                     var json = JsonConvert.DeserializeObject<MessageIdObject>(respond);
-                    if (json.ApiStatus == "200")
+                    if (json.ApiStatus == Method.Success)
                         return (200, json);
                     var respondObject = JsonConvert.DeserializeObject<ErrorObject>(respond);
                     return (400, respondObject);
@@ -261,7 +262,7 @@ namespace PlayTubeClient.RestCalls
                     var respond = await response.Content.ReadAsStringAsync().ConfigureAwait(false);
 
                     var json = JsonConvert.DeserializeObject<PostDataObject>(respond);
-                    if (json.ApiStatus == "200")
+                    if (json.ApiStatus == Method.Success)
                         return (200, json);
                     var respondObject = JsonConvert.DeserializeObject<ErrorObject>(respond);
                     return (400, respondObject);
@@ -300,7 +301,7 @@ namespace PlayTubeClient.RestCalls
                     var respond = await response.Content.ReadAsStringAsync().ConfigureAwait(false);
 
                     var json = JsonConvert.DeserializeObject<PostDataObject>(respond);
-                    if (json.ApiStatus == "200")
+                    if (json.ApiStatus == Method.Success)
                         return (200, json);
                     var respondObject = JsonConvert.DeserializeObject<ErrorObject>(respond);
                     return (400, respondObject);
@@ -338,7 +339,7 @@ namespace PlayTubeClient.RestCalls
                     var respond = await response.Content.ReadAsStringAsync().ConfigureAwait(false);
 
                     var json = JsonConvert.DeserializeObject<PostDataObject>(respond);
-                    if (json.ApiStatus == "200")
+                    if (json.ApiStatus == Method.Success)
                         return (200, json);
                     var respondObject = JsonConvert.DeserializeObject<ErrorObject>(respond);
                     return (400, respondObject);
